@@ -1,0 +1,18 @@
+// Stand-in for the application server's query service Core.IxvoZa.Server.Common.ComDBQuery: runs
+// the named SQL (NamedSql.cs) that the client asks for.
+using System.Collections;
+using System.Data;
+
+namespace Core.IxvoZa.Server.Common
+{
+    public class ComDBQuery
+    {
+        /// <summary>queryNames[0] names the SQL; queryValues are SQL fragments spliced into its
+        /// {0}, {1}, ... in order.</summary>
+        public DataSet doQuery(ArrayList queryNames, ArrayList queryValues)
+        {
+            string sql = string.Format(NamedSql.Text((string)queryNames[0]), queryValues.ToArray());
+            return Db.Query(sql, null);
+        }
+    }
+}

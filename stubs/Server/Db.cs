@@ -1,0 +1,61 @@
+// Stand-in for the application server's database access: runs the client's and the named
+// queries' Oracle-dialect SQL on PostgreSQL (orafce and compat.sql supply the functions) through
+// Npgsql, rewriting only what no function can provide, and names unquoted result columns in
+// upper case as Oracle does.
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Data;
+using System.Text.RegularExpressions;
+using Npgsql;
+
+namespace Core.IxvoZa.Server
+{
+    internal static class Db
+    {
+        static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["Report"].ConnectionString; }
+        }
+
+        /// <summary>Runs a query; values[i] is bound to the parameter @p(i+1).</summary>
+        internal static DataSet Query(string sql, IList values)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
+            using (NpgsqlCommand cmd = Command(conn, sql, values))
+            {
+                DataTable table = new DataTable("Table1");
+                new NpgsqlDataAdapter(cmd).Fill(table);
+                foreach (DataColumn dc in table.Columns)
+                    if (dc.ColumnName == dc.ColumnName.ToLowerInvariant())
+                        dc.ColumnName = dc.ColumnName.ToUpperInvariant();
+                DataSet ds = new DataSet();
+                ds.Tables.Add(table);
+                return ds;
+            }
+        }
+
+        static NpgsqlCommand Command(NpgsqlConnection conn, string sql, IList values)
+        {
+            conn.Open();
+            NpgsqlCommand cmd = new NpgsqlCommand(Translate(sql), conn);
+            for (int i = 0; values != null && i < values.Count; i++)
+                cmd.Parameters.AddWithValue("p" + (i + 1), values[i] ?? DBNull.Value);
+            return cmd;
+        }
+
+        /// <summary>Rewrites, outside string literals, the Oracle syntax that PostgreSQL has no
+        /// function for: database links (name@link: here every table is in the one database) and
+        /// J# table names.</summary>
+        internal static string Translate(string sql)
+        {
+            string[] parts = sql.Split('\'');
+            for (int i = 0; i < parts.Length; i += 2)
+            {
+                string s = Regex.Replace(parts[i], @"(?<=[\w#""])@[A-Za-z_]\w*", "");
+                parts[i] = Regex.Replace(s, @"(?<![\w""])[Jj]#(\w+)", m => "\"j#" + m.Groups[1].Value.ToLowerInvariant() + "\"");
+            }
+            return string.Join("'", parts);
+        }
+    }
+}

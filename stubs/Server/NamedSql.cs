@@ -1,0 +1,27 @@
+// Stand-in for the application server's named SQL: each query name the client uses, mapped to
+// its SQL. {0}, {1}, ... take the SQL fragments the caller passes (spliced as given); @p1, @p2,
+// ... take its plain values (bound as parameters).
+using System;
+using System.Collections.Generic;
+
+namespace Core.IxvoZa.Server
+{
+    internal static class NamedSql
+    {
+        static readonly Dictionary<string, string> queries = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            // reportOKLOWERDATE: the macro-etch (低倍) results of the slabs; {0} is the where clause.
+            ["frmLowPower_Data.select"] =
+                @"select FLOWNO, SEGREGATION, CRACK_MIDDLE, CRACK_TRIANGLE, CRACK_CENTRELINE, CONDENSATION, LOWDATAISOK
+                  from LOWPOWER_DATA {0} order by CREATTIME",
+        };
+
+        internal static string Text(string name)
+        {
+            string sql;
+            if (!queries.TryGetValue(name, out sql))
+                throw new KeyNotFoundException("No SQL is named " + name);
+            return sql;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+-- Stand-in for what the plant's Oracle database has and orafce lacks: the schema "compat" comes
+-- before "oracle" (orafce) and pg_catalog in the connection's search path.
+drop schema if exists compat cascade;
+create schema compat;
+
+-- Oracle's to_date lets the input leave out a separator the format names
+-- ('2026-12-1400:00:00' read as 'yyyy-mm-dd hh24:mi:ss').
+create function compat.to_date(str text, fmt text) returns oracle.date as $$
+begin
+  return oracle.to_date(str, fmt);
+exception when others then
+  return oracle.to_date(str, replace(fmt, ' ', ''));
+end $$ language plpgsql stable;
+
+-- Oracle divides integers exactly: 7/2 is 3.5.
+do $$
+declare a text; b text;
+begin
+  foreach a in array array['smallint', 'integer', 'bigint'] loop
+    foreach b in array array['smallint', 'integer', 'bigint'] loop
+      execute format('create function compat.oradiv(%s, %s) returns numeric as ''select $1::numeric / $2'' language sql immutable', a, b);
+      execute format('create operator compat./ (leftarg = %s, rightarg = %s, function = compat.oradiv)', a, b);
+    end loop;
+  end loop;
+end $$;

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Core.IxvoZa.Client.Report.Tests
+{
+    /// <summary>Drives a report form the way the shell and its user do: reads its controls and
+    /// answers the message boxes and dialogs it opens.</summary>
+    static class FormDriver
+    {
+        public static T Get<T>(object form, string field)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, field);
+        }
+
+        /// <summary>Runs the action; every dialog it opens is handed to answer, which closes it.
+        /// Returns the texts of the message boxes shown.</summary>
+        public static List<string> Answering(Action action, Action<Form> answer)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible)
+                        continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                        messages.Add((string)text.GetValue(f));
+                    answer(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        /// <summary>Runs the action, answering each message box with the given button.</summary>
+        public static List<string> Answering(Action action, DialogResult result = DialogResult.OK)
+        {
+            return Answering(action, f => f.DialogResult = result);
+        }
+    }
+}
