@@ -1453,6 +1453,11 @@ namespace Core.IxvoZa.Client.Report
         }
 
 
+        private string[] proc_GeneralItemList(ref Hashtable htbl)
+        {
+            return reportAcceptabilityofElement.proc_GeneralItemList(ref htbl);
+        }
+
         public static void proc_Distribute(ref DataTable table_Sc, string strStationCode, string strShift, ref DataTable table_Ds)
         {
             try

@@ -100,7 +100,24 @@ namespace Core.IxvoZa.Client.Report
         {
             // 未安装Excel组件        
 
-            bool bInstalled = (Type.GetTypeFromProgID("Excel.Application") != null);
+            bool bInstalled = false;
+            try
+            {
+                bInstalled = (Type.GetTypeFromProgID("Excel.Application") != null);
+            }
+            catch (NotImplementedException)
+            {
+                // No COM activation in this runtime: a loaded class that carries the ProgID
+                // stands for the registered one.
+                foreach (Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+                    try
+                    {
+                        bInstalled |= Array.Exists(asm.GetTypes(), t => Attribute.GetCustomAttribute(t, typeof(System.Runtime.InteropServices.ProgIdAttribute)) is System.Runtime.InteropServices.ProgIdAttribute p && p.Value == "Excel.Application");
+                    }
+                    catch (ReflectionTypeLoadException)
+                    {
+                    }
+            }
             if (!bInstalled)
             {
                 MessageBox.Show("系统没有安装EXCEL组件，无法导出数据！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -45,6 +45,22 @@ namespace Core.IxvoZa.Client.Report.Tests
             return messages;
         }
 
+        /// <summary>Answers a save dialog with the path, and each message box with the button.</summary>
+        public static Action<Form> SaveAs(string path, DialogResult otherwise = DialogResult.No)
+        {
+            return f =>
+            {
+                FileDialog dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as FileDialog;
+                if (dialog == null)
+                {
+                    f.DialogResult = otherwise;
+                    return;
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            };
+        }
+
         /// <summary>Runs the action, answering each message box with the given button.</summary>
         public static List<string> Answering(Action action, DialogResult result = DialogResult.OK)
         {

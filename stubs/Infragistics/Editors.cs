@@ -43,3 +43,59 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 }
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    using System.Collections.Generic;
+    using System.Drawing;
+
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    {
+        public new Appearance Appearance { get; set; } = new Appearance();
+        public Color BackColorInternal { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        public new Appearance Appearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+
+        public new DropDownStyle DropDownStyle
+        {
+            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown; }
+            set { base.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        /// <summary>The selected item's data value, else the text typed in.</summary>
+        public object Value
+        {
+            get
+            {
+                ValueListItem item = SelectedItem as ValueListItem;
+                return item != null ? item.DataValue : SelectedItem ?? (Text.Length > 0 ? Text : null);
+            }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(string key) { Key = key; }
+        public string Key { get; set; }
+    }
+
+    public class UltraTextEditor : TextBox, ISupportInitialize
+    {
+        public List<EditorButton> ButtonsRight { get; } = new List<EditorButton>();
+        public bool AlwaysInEditMode { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

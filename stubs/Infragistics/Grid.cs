@@ -9,7 +9,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+
+// The tests read what the grid shows (its summaries) through its internal members.
+[assembly: InternalsVisibleTo("Report.Tests")]
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -18,10 +22,49 @@ namespace Infragistics.Win.UltraWinGrid
     public enum RowLayoutSizing { Default, None, Horizontal, Vertical, Both }
     public enum RowSelectorNumberStyle { Default, None, RowIndex, VisibleIndex, ListIndex }
     public enum SelectType { Default, None, Single, Extended }
+    /// <summary>Ordered from the least to the most restrictive.</summary>
+    public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum SummaryType { Count, Sum, Average, Maximum, Minimum }
+    public enum SummaryPosition { Default, Left, Center, Right, UseSummaryPositionColumn }
+    [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, Bottom = 4, GroupByRowsFooter = 8, InGroupByRows = 16 }
+    public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
+    public enum FilterComparisionOperator { Equals, Like }
+    public enum RowLayoutColumnInfoContext { Column, Group }
+    public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
+    public enum ColumnStyle { Default, Edit, CheckBox, DropDown, DropDownList }
+    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti }
+    public enum FixedHeaderIndicator { Default, Button, None }
+
+    /// <summary>A named row layout the designer stores with the band.</summary>
+    public class RowLayout
+    {
+        public RowLayout(string key) { Key = key; }
+        public string Key { get; }
+        public List<RowLayoutColumnInfo> ColumnInfos { get; } = new List<RowLayoutColumnInfo>();
+        public RowLayoutStyle RowLayoutStyle { get; set; }
+    }
+
+    public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
+
+    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
+
+    public class DoubleClickCellEventArgs : EventArgs
+    {
+        public DoubleClickCellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; }
+    }
+
+    public class DoubleClickRowEventArgs : EventArgs
+    {
+        public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
+        public UltraGridRow Row { get; }
+    }
 
     public class UltraGrid : Control, ISupportInitialize
     {
         readonly DataGridView view = new DataGridView();
+        readonly Label footer = new Label { Dock = DockStyle.Bottom, AutoSize = true, Visible = false };
+        readonly FilterBar filterBar;
         object dataSource;
         string dataMember = "";
         DataView rowsView;
@@ -34,11 +77,73 @@ namespace Infragistics.Win.UltraWinGrid
             view.Dock = DockStyle.Fill;
             view.AllowUserToAddRows = false;
             view.AllowUserToDeleteRows = false;
-            view.ReadOnly = true;
+            view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             view.DataBindingComplete += (s, e) => SyncColumns();
             view.CellFormatting += OnCellFormatting;
+            view.CellBeginEdit += (s, e) => e.Cancel = RowAt(e.RowIndex)?.Cells[ColumnAt(e.ColumnIndex).Key].Editable != true;
+            view.CurrentCellChanged += (s, e) => { if (view.CurrentCell != null) activeRow = RowAt(view.CurrentCell.RowIndex); };
+            view.CellDoubleClick += (s, e) =>
+            {
+                if (e.RowIndex < 0)
+                    return;
+                DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(RowAt(e.RowIndex)));
+                if (e.ColumnIndex >= 0)
+                    DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(RowAt(e.RowIndex).Cells[ColumnAt(e.ColumnIndex).Key]));
+            };
+            filterBar = new FilterBar(this);
             Controls.Add(view);
+            Controls.Add(footer);
+            Controls.Add(filterBar);
         }
+
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+
+        UltraGridRow activeRow;
+
+        /// <summary>The row the user has selected (or the code has set).</summary>
+        public UltraGridRow ActiveRow
+        {
+            get { return activeRow != null && activeRow.DataRow.RowState != DataRowState.Detached ? activeRow : null; }
+            set
+            {
+                activeRow = value;
+                int i = value == null ? -1 : Rows.ToList().IndexOf(value);
+                if (i >= 0 && i < view.Rows.Count)
+                    view.CurrentCell = view.Rows[i].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
+        }
+
+        public UltraGridCell ActiveCell
+        {
+            get
+            {
+                DataGridViewCell c = view.CurrentCell;
+                return c == null ? null : RowAt(c.RowIndex)?.Cells[ColumnAt(c.ColumnIndex).Key];
+            }
+        }
+
+        UltraGridRow RowAt(int index)
+        {
+            DataRowView rv = index >= 0 && index < view.Rows.Count ? view.Rows[index].DataBoundItem as DataRowView : null;
+            return rv == null ? null : RowOf(rv.Row);
+        }
+
+        UltraGridColumn ColumnAt(int index)
+        {
+            return DisplayLayout.Bands[0].Columns[view.Columns[index].DataPropertyName];
+        }
+
+        /// <summary>Ends the edit in progress, so the bound row holds the value typed.</summary>
+        public void UpdateData()
+        {
+            view.EndEdit();
+            BindingContext[rowsView]?.EndCurrentEdit();
+        }
+
+        public void BeginUpdate() { view.SuspendLayout(); }
+        public void EndUpdate() { view.ResumeLayout(); RefreshView(); }
+        public void DataBind() { Bind(); }
 
         public UltraGridLayout DisplayLayout { get; }
 
@@ -117,8 +222,18 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout.Bands.BindTo(table);
             rowsView = new DataView(table);
             rowsView.ListChanged += OnListChanged;
+            ApplyFilters();
             view.DataSource = rowsView;
             SyncColumns();
+        }
+
+        /// <summary>Narrows the rows to those that meet every column filter of band 0.</summary>
+        internal void ApplyFilters()
+        {
+            if (rowsView != null && DisplayLayout.Bands.Count > 0)
+                rowsView.RowFilter = DisplayLayout.Bands[0].ColumnFilters.RowFilter(rowsView.Table);
+            filterBar.Visible = DisplayLayout.Override.AllowRowFiltering == DefaultableBoolean.True;
+            RefreshView();
         }
 
         void OnTablesChanged(object sender, CollectionChangeEventArgs e)
@@ -134,6 +249,17 @@ namespace Infragistics.Win.UltraWinGrid
                     rowCache.Remove(dr);
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
                 DisplayLayout.Bands.BindTo(rowsView.Table);
+            ShowSummaries();
+        }
+
+        /// <summary>Shows band 0's summaries, computed over the rows, under the grid.</summary>
+        internal void ShowSummaries()
+        {
+            if (DisplayLayout.Bands.Count == 0)
+                return;
+            List<SummarySettings> summaries = DisplayLayout.Bands[0].Summaries.ToList();
+            footer.Visible = summaries.Count > 0;
+            footer.Text = string.Join("   ", summaries.Select(x => x.SummaryText));
         }
 
         /// <summary>Shows the band's captions, hidden columns and order in the hosted view.</summary>
@@ -157,7 +283,15 @@ namespace Infragistics.Win.UltraWinGrid
         internal void RefreshView()
         {
             SyncColumns();
+            ShowSummaries();
             view.Invalidate();
+        }
+
+        internal void AutoResize(UltraGridColumn column)
+        {
+            foreach (DataGridViewColumn vc in view.Columns)
+                if (string.Equals(vc.DataPropertyName, column.Key, StringComparison.OrdinalIgnoreCase))
+                    view.AutoResizeColumn(vc.Index, DataGridViewAutoSizeColumnMode.AllCells);
         }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -168,9 +302,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (rv == null || !rowCache.ContainsKey(rv.Row))
                 return;
             UltraGridRow row = rowCache[rv.Row];
-            Color back = row.Appearance.BackColor, fore = row.Appearance.ForeColor;
+            UltraGridColumn col = ColumnAt(e.ColumnIndex);
+            Appearance cell = row.AppearanceOf(col.Key);
+            Color back = cell?.BackColor ?? Color.Empty, fore = cell?.ForeColor ?? Color.Empty;
+            if (back.IsEmpty) back = row.CellAppearance.BackColor;
+            if (fore.IsEmpty) fore = row.CellAppearance.ForeColor;
+            if (back.IsEmpty) back = row.Appearance.BackColor;
+            if (fore.IsEmpty) fore = row.Appearance.ForeColor;
             if (!back.IsEmpty) e.CellStyle.BackColor = back;
             if (!fore.IsEmpty) e.CellStyle.ForeColor = fore;
+            if (cell != null && cell.FontData.Bold == DefaultableBoolean.True)
+                e.CellStyle.Font = new Font(view.Font, FontStyle.Bold);
+            if (col.ValueList != null)
+            {
+                e.Value = col.ValueList.TextOf(e.Value);
+                e.FormattingApplied = true;
+            }
         }
     }
 
@@ -180,12 +327,17 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Grid = grid;
             Bands = new BandsCollection(this);
+            Override.Grid = grid;
         }
 
         internal UltraGrid Grid { get; }
         public BandsCollection Bands { get; }
         public BandsCollection BandsSerializer { get { return Bands; } }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
+        public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
+        public DefaultableBoolean CaptionVisible { get; set; }
+        public Appearance CaptionAppearance { get; set; } = new Appearance();
+        public bool UseFixedHeaders { get; set; }
     }
 
     public class BandsCollection : IEnumerable<UltraGridBand>
@@ -227,6 +379,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Key = key;
             Columns = new ColumnsCollection(this);
+            Summaries = new SummariesCollection(this);
+            ColumnFilters = new ColumnFiltersCollection(this);
         }
 
         internal UltraGridLayout Layout { get; set; }
@@ -234,6 +388,10 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public RowLayoutStyle RowLayoutStyle { get; set; }
+        public SummariesCollection Summaries { get; }
+        public ColumnFiltersCollection ColumnFilters { get; }
+        public List<RowLayout> RowLayouts { get; } = new List<RowLayout>();
+        public LabelPosition RowLayoutLabelPosition { get; set; }
 
         internal void BindTo(DataTable table)
         {
@@ -255,6 +413,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Changed()
         {
             Layout?.Grid.RefreshView();
+        }
+
+        internal IEnumerable<UltraGridRow> Rows
+        {
+            get { return Layout == null ? Enumerable.Empty<UltraGridRow>() : Layout.Grid.Rows; }
         }
     }
 
@@ -304,6 +467,10 @@ namespace Infragistics.Win.UltraWinGrid
     {
         bool hidden;
 
+        public UltraGridColumn(string key, int index) : this(key)
+        {
+        }
+
         public UltraGridColumn(string key)
         {
             Key = key;
@@ -316,6 +483,29 @@ namespace Infragistics.Win.UltraWinGrid
         internal DataColumn DataColumn { get; set; }
         public ColumnHeader Header { get; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; }
+        public Activation CellActivation { get; set; }
+        public object Tag { get; set; }
+        public ValueList ValueList { get; set; }
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance MergedCellAppearance { get; set; } = new Appearance();
+        public MergedCellStyle MergedCellStyle { get; set; }
+        public ColumnStyle Style { get; set; }
+        public int Width { get; set; }
+
+        public Type DataType
+        {
+            get { return DataColumn != null ? DataColumn.DataType : typeof(string); }
+        }
+
+        public void PerformAutoResize(int rows)
+        {
+            Band?.Layout?.Grid.AutoResize(this);
+        }
+
+        public void PerformAutoResize(PerformAutoSizeType type)
+        {
+            Band?.Layout?.Grid.AutoResize(this);
+        }
 
         public bool Hidden
         {
@@ -340,6 +530,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnHeader(UltraGridColumn column) { this.column = column; }
 
         public int VisiblePosition { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public bool Fixed { get; set; }
 
         /// <summary>The caption set, else the bound DataColumn's caption, else the key.</summary>
         public string Caption
@@ -353,12 +545,17 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal RowLayoutColumnInfo(UltraGridColumn column) { }
 
+        public RowLayoutColumnInfo(RowLayoutColumnInfoContext context, string key, int index, DefaultableBoolean labelOnly)
+        {
+        }
+
         public int OriginX { get; set; }
         public int OriginY { get; set; }
         public int SpanX { get; set; }
         public int SpanY { get; set; }
         public LabelPosition LabelPosition { get; set; }
         public Size PreferredCellSize { get; set; }
+        public Size PreferredLabelSize { get; set; }
     }
 
     public class UltraGridOverride
@@ -379,6 +576,21 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeRow { get; set; }
         public DefaultableBoolean WrapHeaderText { get; set; }
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance SummaryFooterAppearance { get; set; } = new Appearance();
+        public Appearance SummaryValueAppearance { get; set; } = new Appearance();
+        public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
+        public HeaderClickAction HeaderClickAction { get; set; }
+        public FixedHeaderIndicator FixedHeaderIndicator { get; set; }
+        internal UltraGrid Grid { get; set; }
+        DefaultableBoolean allowRowFiltering;
+
+        /// <summary>True shows the filter row over the grid.</summary>
+        public DefaultableBoolean AllowRowFiltering
+        {
+            get { return allowRowFiltering; }
+            set { allowRowFiltering = value; Grid?.ApplyFilters(); }
+        }
     }
 
     public class RowsCollection : IEnumerable<UltraGridRow>
@@ -409,8 +621,22 @@ namespace Infragistics.Win.UltraWinGrid
         internal DataRow DataRow { get; }
         internal UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public CellsCollection Cells { get; }
-        public Appearance Appearance { get; } = new Appearance();
+        public Appearance Appearance { get; set; } = new Appearance();
+        /// <summary>The appearance of all the row's cells.</summary>
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Activation Activation { get; set; }
         public object ListObject { get { return DataRow; } }
+
+        /// <summary>The row's position among the grid's rows.</summary>
+        public int Index { get { return grid.Rows.ToList().IndexOf(this); } }
+        internal readonly Dictionary<string, Appearance> cellAppearances = new Dictionary<string, Appearance>(StringComparer.OrdinalIgnoreCase);
+        internal readonly Dictionary<string, Activation> cellActivations = new Dictionary<string, Activation>(StringComparer.OrdinalIgnoreCase);
+
+        internal Appearance AppearanceOf(string key)
+        {
+            Appearance a;
+            return cellAppearances.TryGetValue(key, out a) ? a : null;
+        }
     }
 
     public class CellsCollection
@@ -455,6 +681,215 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public string Text { get { return Convert.ToString(Value); } }
+        /// <summary>The text shown: the value list's text for the value, where the column has one.</summary>
+        public string Text
+        {
+            get { return Column.ValueList != null ? Column.ValueList.TextOf(Value) : Convert.ToString(Value); }
+        }
+
+        public Appearance Appearance
+        {
+            get
+            {
+                Appearance a;
+                if (!Row.cellAppearances.TryGetValue(Column.Key, out a))
+                    Row.cellAppearances[Column.Key] = a = new Appearance();
+                return a;
+            }
+            set { Row.cellAppearances[Column.Key] = value; }
+        }
+
+        public Activation Activation
+        {
+            get
+            {
+                Activation a;
+                return Row.cellActivations.TryGetValue(Column.Key, out a) ? a : Activation.AllowEdit;
+            }
+            set { Row.cellActivations[Column.Key] = value; }
+        }
+
+        /// <summary>The most restrictive of the column's, the row's and the cell's activation.</summary>
+        internal bool Editable
+        {
+            get { return (Activation)Math.Max(Math.Max((int)Column.CellActivation, (int)Row.Activation), (int)Activation) == Activation.AllowEdit; }
+        }
+    }
+
+    public class SummarySettings
+    {
+        internal UltraGridColumn SourceColumn { get; set; }
+        internal SummaryType SummaryType { get; set; }
+        public string DisplayFormat { get; set; }
+        public SummaryDisplayAreas SummaryDisplayArea { get; set; }
+        public SummaryPosition SummaryPosition { get; set; }
+        public Appearance Appearance { get; } = new Appearance();
+
+        /// <summary>The summary over the source column's values in the grid's rows (empty values
+        /// are left out of all but the count).</summary>
+        internal object Value
+        {
+            get
+            {
+                List<UltraGridRow> rows = SourceColumn.Band.Rows.ToList();
+                if (SummaryType == SummaryType.Count)
+                    return rows.Count;
+                List<decimal> values = new List<decimal>();
+                foreach (UltraGridRow row in rows)
+                {
+                    decimal d;
+                    if (decimal.TryParse(Convert.ToString(row.Cells[SourceColumn.Key].Value), out d))
+                        values.Add(d);
+                }
+                if (values.Count == 0)
+                    return SummaryType == SummaryType.Sum ? (object)0m : null;
+                switch (SummaryType)
+                {
+                    case SummaryType.Sum: return values.Sum();
+                    case SummaryType.Average: return values.Average();
+                    case SummaryType.Maximum: return values.Max();
+                    default: return values.Min();
+                }
+            }
+        }
+
+        /// <summary>The text shown under the grid: the value in DisplayFormat.</summary>
+        internal string SummaryText
+        {
+            get { return string.Format(DisplayFormat ?? "{0}", Value); }
+        }
+    }
+
+    public class SummariesCollection : IEnumerable<SummarySettings>
+    {
+        readonly List<SummarySettings> summaries = new List<SummarySettings>();
+        readonly UltraGridBand band;
+
+        internal SummariesCollection(UltraGridBand band) { this.band = band; }
+
+        public int Count { get { return summaries.Count; } }
+        public SummarySettings this[int index] { get { return summaries[index]; } }
+
+        public SummarySettings Add(SummaryType type, UltraGridColumn column)
+        {
+            if (column == null)
+                throw new ArgumentNullException("column");
+            SummarySettings summary = new SummarySettings { SummaryType = type, SourceColumn = column };
+            summaries.Add(summary);
+            band.Changed();
+            return summary;
+        }
+
+        public void Clear()
+        {
+            summaries.Clear();
+            band.Changed();
+        }
+
+        public IEnumerator<SummarySettings> GetEnumerator() { return summaries.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class ColumnFilter
+    {
+        readonly UltraGridBand band;
+
+        internal ColumnFilter(UltraGridBand band, string key)
+        {
+            this.band = band;
+            Key = key;
+            FilterConditions = new FilterConditionsCollection(this);
+        }
+
+        internal string Key { get; }
+        public FilterConditionsCollection FilterConditions { get; }
+        internal void Changed() { band.Layout?.Grid.ApplyFilters(); }
+    }
+
+    public class FilterConditionsCollection : List<KeyValuePair<FilterComparisionOperator, object>>
+    {
+        readonly ColumnFilter filter;
+
+        internal FilterConditionsCollection(ColumnFilter filter) { this.filter = filter; }
+
+        public void Add(FilterComparisionOperator op, object value)
+        {
+            Add(new KeyValuePair<FilterComparisionOperator, object>(op, value));
+            filter.Changed();
+        }
+    }
+
+    public class ColumnFiltersCollection
+    {
+        readonly Dictionary<string, ColumnFilter> filters = new Dictionary<string, ColumnFilter>(StringComparer.OrdinalIgnoreCase);
+        readonly UltraGridBand band;
+
+        internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
+
+        public ColumnFilter this[string key]
+        {
+            get
+            {
+                ColumnFilter f;
+                if (!filters.TryGetValue(key, out f))
+                    filters[key] = f = new ColumnFilter(band, key);
+                return f;
+            }
+        }
+
+        public void ClearAllFilters()
+        {
+            filters.Clear();
+            band.Layout?.Grid.ApplyFilters();
+        }
+
+        /// <summary>The DataView row filter that keeps the rows meeting every condition.</summary>
+        internal string RowFilter(DataTable table)
+        {
+            List<string> parts = new List<string>();
+            foreach (ColumnFilter f in filters.Values)
+            {
+                if (!table.Columns.Contains(f.Key))
+                    continue;
+                foreach (var c in f.FilterConditions)
+                {
+                    string v = Convert.ToString(c.Value).Replace("'", "''");
+                    string col = "Convert([" + table.Columns[f.Key].ColumnName.Replace("]", "\\]") + "], 'System.String')";
+                    parts.Add(c.Key == FilterComparisionOperator.Equals ? col + " = '" + v + "'"
+                        : col + " LIKE '%" + v.Replace("[", "[[]").Replace("%", "[%]").Replace("*", "[*]") + "%'");
+                }
+            }
+            return string.Join(" AND ", parts);
+        }
+    }
+
+    /// <summary>The filter row shown while row filtering is allowed: the user picks a column and
+    /// types the text its cells must contain.</summary>
+    class FilterBar : FlowLayoutPanel
+    {
+        readonly ComboBox column = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 140 };
+        readonly TextBox text = new TextBox { Width = 140 };
+
+        internal FilterBar(UltraGrid grid)
+        {
+            Dock = DockStyle.Top;
+            AutoSize = true;
+            Visible = false;
+            Button apply = new Button { Text = "过滤", AutoSize = true };
+            Button clear = new Button { Text = "清除", AutoSize = true };
+            column.DropDown += (s, e) =>
+            {
+                column.Items.Clear();
+                foreach (UltraGridColumn c in grid.DisplayLayout.Bands[0].Columns.Where(c => c.IsShown))
+                    column.Items.Add(new ValueListItem(c.Key, c.Header.Caption));
+            };
+            apply.Click += (s, e) =>
+            {
+                if (column.SelectedItem is ValueListItem item)
+                    grid.DisplayLayout.Bands[0].ColumnFilters[(string)item.DataValue].FilterConditions.Add(FilterComparisionOperator.Like, text.Text);
+            };
+            clear.Click += (s, e) => grid.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
+            Controls.AddRange(new Control[] { column, text, apply, clear });
+        }
     }
 }

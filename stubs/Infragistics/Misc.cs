@@ -10,3 +10,10 @@ namespace Infragistics.Win.Misc
         public void EndInit() { }
     }
 }
+
+namespace Infragistics.Win.Misc
+{
+    public class UltraLabel : Label
+    {
+    }
+}

@@ -11,12 +11,74 @@ namespace Infragistics.Win
     public enum HAlign { Default, Left, Center, Right }
     public enum VAlign { Default, Top, Middle, Bottom }
     public enum HeaderStyle { Default, Standard, WindowsXPCommand, XPThemed }
+    public enum DropDownStyle { Default, DropDown, DropDownList }
+    public enum UIElementBorderStyle { Default, None, Solid, Rounded, Rounded1 }
+    public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
+
+    /// <summary>An item of a value list: the value stored and the text shown for it.</summary>
+    public class ValueListItem
+    {
+        public ValueListItem() { }
+        public ValueListItem(object dataValue, string displayText)
+        {
+            DataValue = dataValue;
+            DisplayText = displayText;
+        }
+
+        public object DataValue { get; set; }
+        public string DisplayText { get; set; }
+        public override string ToString() { return DisplayText ?? Convert.ToString(DataValue); }
+    }
+
+    public class ValueListItemsCollection : List<ValueListItem>
+    {
+        public ValueListItem Add(object dataValue, string displayText)
+        {
+            ValueListItem item = new ValueListItem(dataValue, displayText);
+            Add(item);
+            return item;
+        }
+    }
+
+    public class ValueList
+    {
+        public ValueList() { }
+        public ValueList(int id) { }
+
+        public string Key { get; set; }
+        public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
+
+        /// <summary>The text shown for a value: its item's text, else the value itself.</summary>
+        public string TextOf(object value)
+        {
+            ValueListItem item = ValueListItems.Find(i => Equals(Convert.ToString(i.DataValue), Convert.ToString(value)));
+            return item != null ? item.ToString() : Convert.ToString(value);
+        }
+    }
+
+    public class ValueListsCollection : List<ValueList>
+    {
+        public ValueList this[string key] { get { return Find(v => v.Key == key); } }
+
+        public ValueList Add(string key)
+        {
+            ValueList list = new ValueList { Key = key };
+            Add(list);
+            return list;
+        }
+    }
 
     public class FontData
     {
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
         public DefaultableBoolean Bold { get; set; }
+
+        public string BoldAsString
+        {
+            get { return Bold.ToString(); }
+            set { Bold = (DefaultableBoolean)Enum.Parse(typeof(DefaultableBoolean), value, true); }
+        }
     }
 
     public class Appearance
@@ -26,6 +88,8 @@ namespace Infragistics.Win
         public HAlign TextHAlign { get; set; }
         public VAlign TextVAlign { get; set; }
         public FontData FontData { get; } = new FontData();
+        public Color BorderColor { get; set; } = Color.Empty;
+        public Alpha BorderAlpha { get; set; }
 
         public string TextHAlignAsString
         {

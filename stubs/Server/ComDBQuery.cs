@@ -14,5 +14,11 @@ namespace Core.IxvoZa.Server.Common
             string sql = string.Format(NamedSql.Text((string)queryNames[0]), queryValues.ToArray());
             return Db.Query(sql, null);
         }
+
+        /// <summary>parameters[0] names the SQL; the rest are bound to its @p1, @p2, ... in order.</summary>
+        public DataSet doSimpleQuery(ArrayList parameters)
+        {
+            return Db.Query(NamedSql.Text((string)parameters[0]), parameters.GetRange(1, parameters.Count - 1));
+        }
     }
 }

@@ -35,6 +35,14 @@ namespace Core.IxvoZa.Server
             }
         }
 
+        /// <summary>Runs a statement that changes rows; values[i] is bound to @p(i+1).</summary>
+        internal static int Execute(string sql, IList values)
+        {
+            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
+            using (NpgsqlCommand cmd = Command(conn, sql, values))
+                return cmd.ExecuteNonQuery();
+        }
+
         static NpgsqlCommand Command(NpgsqlConnection conn, string sql, IList values)
         {
             conn.Open();
