@@ -13,3 +13,58 @@ create table lowpower_data (
   isvolid           char(1),
   creattime         timestamp
 );
+
+-- Casting operation records per heat (连铸作业), and their history twin.
+create table stl_ccm_optinfo (
+  heatno            varchar(20),
+  heat_seq          integer,
+  plansteel         varchar(20),
+  stationcode       varchar(10),
+  optdate           timestamp
+);
+create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
+
+-- Slabs: charge, grade, weight (kg), hot-charge/offline detail, inspection, order, crack code.
+create table tbg02_slab_comm (
+  slab_no           varchar(20),
+  charge_no         varchar(20),
+  lg_stl_grd        varchar(20),
+  slab_wgt          numeric,
+  slab_dcs_detail   varchar(50),
+  slab_out_tp       varchar(10),
+  slab_tot_dec_grd  varchar(10),
+  reg_id4           varchar(20),
+  ord_no            varchar(20),
+  ord_seq           varchar(10),
+  crk_cd1           varchar(10),
+  slab_cut_dtime    varchar(14)
+);
+
+-- Order heads.
+create table tbb01_ord_head (
+  ord_no            varchar(20),
+  ord_seq           varchar(10),
+  cust_spec_no_ingr varchar(30)
+);
+
+-- Common codes (lg_cd the code group, sm_cd the code, sm_cfnm its name).
+create table tbz00_commcd (
+  lg_cd             varchar(10),
+  sm_cd             varchar(10),
+  sm_cfnm           varchar(50)
+);
+
+-- Surface judgements of the slabs, with their size.
+create table qcm_judge_surface (
+  material_no       varchar(20),
+  judge_time        timestamp,
+  thick             numeric,
+  width             numeric,
+  length            numeric
+);
+
+-- Remarks on the slabs.
+create table tbz01_remark_comm (
+  slab_no           varchar(20),
+  spot_check_remark varchar(100)
+);

@@ -53,10 +53,11 @@ namespace Core.IxvoZa.Server
         }
 
         /// <summary>Rewrites, outside string literals, the Oracle syntax that PostgreSQL has no
-        /// function for: database links (name@link: here every table is in the one database) and
-        /// J# table names.</summary>
+        /// function for: LISTAGG(x, sep) WITHIN GROUP (ORDER BY y), database links (name@link:
+        /// here every table is in the one database) and J# table names.</summary>
         internal static string Translate(string sql)
         {
+            sql = ListAgg(sql);
             string[] parts = sql.Split('\'');
             for (int i = 0; i < parts.Length; i += 2)
             {
@@ -64,6 +65,49 @@ namespace Core.IxvoZa.Server
                 parts[i] = Regex.Replace(s, @"(?<![\w""])[Jj]#(\w+)", m => "\"j#" + m.Groups[1].Value.ToLowerInvariant() + "\"");
             }
             return string.Join("'", parts);
+        }
+
+        static readonly Regex listagg = new Regex(@"\bLISTAGG\s*\(", RegexOptions.IgnoreCase);
+        static readonly Regex withinGroup = new Regex(@"\G\s*WITHIN\s+GROUP\s*\(", RegexOptions.IgnoreCase);
+
+        /// <summary>LISTAGG(x, sep) WITHIN GROUP (ORDER BY y) becomes string_agg((x)::text, sep ORDER BY y).</summary>
+        static string ListAgg(string sql)
+        {
+            for (Match m = listagg.Match(sql); m.Success; m = listagg.Match(sql, m.Index + 1))
+            {
+                int open = m.Index + m.Length, close = Scan(sql, open, ')');
+                Match w = close < 0 ? Match.Empty : withinGroup.Match(sql, close + 1);
+                if (sql.Substring(0, m.Index).Split('\'').Length % 2 == 0 || !w.Success)
+                    continue;
+                int end = Scan(sql, w.Index + w.Length, ')');
+                string args = sql.Substring(open, close - open);
+                int comma = Scan(args, 0, ',');
+                string x = comma < 0 ? args : args.Substring(0, comma), sep = comma < 0 ? "''" : args.Substring(comma + 1);
+                string order = sql.Substring(w.Index + w.Length, end - w.Index - w.Length);
+                sql = sql.Substring(0, m.Index) + "string_agg((" + x + ")::text, " + sep + " " + order + ")" + sql.Substring(end + 1);
+            }
+            return sql;
+        }
+
+        /// <summary>The first stop character from start on that is outside string literals and
+        /// nested parentheses, or -1.</summary>
+        static int Scan(string s, int start, char stop)
+        {
+            bool quoted = false;
+            for (int i = start, depth = 0; i < s.Length; i++)
+            {
+                if (s[i] == '\'')
+                    quoted = !quoted;
+                else if (quoted)
+                    continue;
+                else if (s[i] == stop && depth == 0)
+                    return i;
+                else if (s[i] == '(')
+                    depth++;
+                else if (s[i] == ')')
+                    depth--;
+            }
+            return -1;
         }
     }
 }

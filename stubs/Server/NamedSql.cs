@@ -14,6 +14,11 @@ namespace Core.IxvoZa.Server
             ["frmLowPower_Data.select"] =
                 @"select FLOWNO, SEGREGATION, CRACK_MIDDLE, CRACK_TRIANGLE, CRACK_CENTRELINE, CONDENSATION, LOWDATAISOK
                   from LOWPOWER_DATA {0} order by CREATTIME",
+
+            // frmSlabDetail (from reportJCZX): the slabs of the charge @p1.
+            ["frmSlabDetail.select"] =
+                @"select SLAB_NO, LG_STL_GRD, SLAB_WGT, SLAB_DCS_DETAIL, SLAB_TOT_DEC_GRD, SLAB_CUT_DTIME
+                  from TBG02_SLAB_COMM where SLAB_NO like @p1 || '%' order by SLAB_NO",
         };
 
         internal static string Text(string name)
