@@ -20,7 +20,11 @@ create table stl_ccm_optinfo (
   heat_seq          integer,
   plansteel         varchar(20),
   stationcode       varchar(10),
-  optdate           timestamp
+  optdate           timestamp,
+  shiftcode         varchar(2),
+  waitmouldtime     numeric,
+  baleendtime       varchar(20),
+  planpftime        varchar(20)
 );
 create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
 

@@ -473,6 +473,7 @@ namespace Core.IxvoZa.Client.Report
             this.Name = "reportOKCHANGETIME";
             this.StatusCustomInfo = "F1:用户视图 F2:表格拖选统计";
             this.Text = "换浇时间合格率报表";
+            this.Load += new System.EventHandler(this.reportOKCHANGETIME_Load);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);
             this.ultraGroupBox1.PerformLayout();
