@@ -28,7 +28,8 @@ create table stl_ccm_optinfo (
 );
 create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
 
--- Slabs: charge, grade, weight (kg), hot-charge/offline detail, inspection, order, crack code.
+-- Slabs: charge, grade, weight (kg), hot-charge/offline detail, inspection, order, crack code,
+-- cutting time (text, yyyyMMddHHmmss), strand, cutting crew (A..D) and the weight difference.
 create table tbg02_slab_comm (
   slab_no           varchar(20),
   charge_no         varchar(20),
@@ -41,7 +42,10 @@ create table tbg02_slab_comm (
   ord_no            varchar(20),
   ord_seq           varchar(10),
   crk_cd1           varchar(10),
-  slab_cut_dtime    varchar(14)
+  slab_cut_dtime    varchar(14),
+  stream_no         varchar(10),
+  cut_wkgroup       varchar(10),
+  slab_wgt_diff     numeric
 );
 
 -- Order heads.
@@ -71,4 +75,17 @@ create table qcm_judge_surface (
 create table tbz01_remark_comm (
   slab_no           varchar(20),
   spot_check_remark varchar(100)
+);
+
+-- Spot checks of the slabs: strand, the five crack kinds (empty when absent), validity and the
+-- upload time (text, yyyy-mm-dd hh24:mi:ss).
+create table spotcheck_data (
+  flowno            varchar(10),
+  crk1              varchar(20),
+  crk2              varchar(20),
+  crk3              varchar(20),
+  crk4              varchar(20),
+  crk5              varchar(20),
+  isvalid           char(1),
+  upload_date       varchar(19)
 );

@@ -19,6 +19,13 @@ namespace Core.IxvoZa.Server
             ["frmSlabDetail.select"] =
                 @"select SLAB_NO, LG_STL_GRD, SLAB_WGT, SLAB_DCS_DETAIL, SLAB_TOT_DEC_GRD, SLAB_CUT_DTIME
                   from TBG02_SLAB_COMM where SLAB_NO like @p1 || '%' order by SLAB_NO",
+            // reportOKCUTSLAB_ZB: the weighed slabs; {0} adds " AND ..." on A.SLAB_CUT_DTIME.
+            ["frmZBWgtHG_Data.select"] =
+                @"select A.STREAM_NO, A.CUT_WKGROUP, A.SLAB_WGT_DIFF
+                  from TBG02_SLAB_COMM A where A.SLAB_WGT_DIFF is not null {0} order by A.SLAB_CUT_DTIME",
+            // reportSpotCheckCensus: the slab spot checks; {0} is the where clause.
+            ["frmSpotCheck_Data1.select"] =
+                @"select FLOWNO, CRK1, CRK2, CRK3, CRK4, CRK5 from SPOTCHECK_DATA {0} order by UPLOAD_DATE",
         };
 
         internal static string Text(string name)

@@ -23,3 +23,8 @@ begin
     end loop;
   end loop;
 end $$;
+
+-- Oracle's nvl of a string takes a number or string default as text
+-- (nvl(SLAB_CUT_DTIME, 50000000), nvl('20040501', '10000000')).
+create function compat.nvl(text, text) returns text as 'select coalesce($1, $2)' language sql immutable;
+create function compat.nvl(text, integer) returns text as 'select coalesce($1, $2::text)' language sql immutable;
