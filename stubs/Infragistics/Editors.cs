@@ -36,7 +36,8 @@ namespace Infragistics.Win.UltraWinEditors
         public string FormatString
         {
             get { return formatString; }
-            set { formatString = value; CustomFormat = value; }
+            // An empty format shows the date in the default format.
+            set { formatString = value; CustomFormat = string.IsNullOrEmpty(value) ? "yyyy-MM-dd" : value; }
         }
 
         public void BeginInit() { }
