@@ -1,11 +1,13 @@
 // Stand-in for the application server's database access: runs the client's and the named
 // queries' Oracle-dialect SQL on PostgreSQL (orafce and compat.sql supply the functions) through
 // Npgsql, rewriting only what no function can provide, and names unquoted result columns in
-// upper case as Oracle does.
+// upper case and gives numbers without trailing zeros as Oracle does.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Npgsql;
 
@@ -25,10 +27,26 @@ namespace Core.IxvoZa.Server
             using (NpgsqlCommand cmd = Command(conn, sql, values))
             {
                 DataTable table = new DataTable("Table1");
-                new NpgsqlDataAdapter(cmd).Fill(table);
+                try
+                {
+                    new NpgsqlDataAdapter(cmd).Fill(table);
+                }
+                catch (PostgresException ex) when (ex.SqlState == "42712")
+                {
+                    string split = SplitAlias(conn, cmd.CommandText, Regex.Match(ex.MessageText, "\"(.*)\"").Groups[1].Value);
+                    if (split == null)
+                        throw;
+                    cmd.CommandText = split;
+                    new NpgsqlDataAdapter(cmd).Fill(table);
+                }
                 foreach (DataColumn dc in table.Columns)
                     if (dc.ColumnName == dc.ColumnName.ToLowerInvariant())
                         dc.ColumnName = dc.ColumnName.ToUpperInvariant();
+                foreach (DataRow row in table.Rows)
+                    foreach (DataColumn dc in table.Columns)
+                        if (row[dc] is decimal)
+                            row[dc] = (decimal)row[dc] / 1.000000000000000000000000000000000m;
+                table.AcceptChanges();
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);
                 return ds;
@@ -65,6 +83,49 @@ namespace Core.IxvoZa.Server
                 parts[i] = Regex.Replace(s, @"(?<![\w""])[Jj]#(\w+)", m => "\"j#" + m.Groups[1].Value.ToLowerInvariant() + "\"");
             }
             return string.Join("'", parts);
+        }
+
+        /// <summary>Oracle lets a FROM clause give one alias to two sources and takes alias.col
+        /// from the source that has col; PostgreSQL refuses it (42712). Each later source gets an
+        /// alias of its own (T1_1, ...) and each alias.col the alias of the one source that has
+        /// col; null when a column is in none or in more than one.</summary>
+        static string SplitAlias(NpgsqlConnection conn, string sql, string alias)
+        {
+            Func<int, bool> outside = i => sql.Substring(0, i).Split('\'').Length % 2 == 1;
+            List<Match> decls = Regex.Matches(sql, @"(?<![\w"".])" + Regex.Escape(alias) + @"\b(?!\s*\.)", RegexOptions.IgnoreCase)
+                .Cast<Match>().Where(m => outside(m.Index)).ToList();
+            List<HashSet<string>> columns = new List<HashSet<string>>();
+            SortedDictionary<int, Tuple<int, string>> edits = new SortedDictionary<int, Tuple<int, string>>();
+            for (int k = 0; k < decls.Count; k++)
+            {
+                string before = sql.Substring(0, decls[k].Index).TrimEnd(), source;
+                if (before.EndsWith(")"))
+                {
+                    int open = before.Length - 1;
+                    while (open >= 0 && !(before[open] == '(' && outside(open) && Scan(before, open + 1, ')') == before.Length - 1))
+                        open--;
+                    source = before.Substring(open);
+                }
+                else
+                    source = Regex.Match(before, @"[\w#"".]+$").Value;
+                using (NpgsqlCommand cmd = new NpgsqlCommand("select * from " + source + " s limit 0", conn))
+                using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                    columns.Add(new HashSet<string>(Enumerable.Range(0, reader.FieldCount).Select(reader.GetName), StringComparer.OrdinalIgnoreCase));
+                if (k > 0)
+                    edits[decls[k].Index] = Tuple.Create(alias.Length, alias + "_" + k);
+            }
+            foreach (Match m in Regex.Matches(sql, @"(?<![\w""])" + Regex.Escape(alias) + @"(?=\s*\.\s*(\w+))", RegexOptions.IgnoreCase))
+            {
+                if (!outside(m.Index))
+                    continue;
+                List<int> owners = Enumerable.Range(0, columns.Count).Where(k => columns[k].Contains(m.Groups[1].Value)).ToList();
+                if (owners.Count != 1)
+                    return null;
+                edits[m.Index] = Tuple.Create(alias.Length, owners[0] == 0 ? alias : alias + "_" + owners[0]);
+            }
+            foreach (var e in edits.Reverse())
+                sql = sql.Substring(0, e.Key) + e.Value.Item2 + sql.Substring(e.Key + e.Value.Item1);
+            return sql;
         }
 
         static readonly Regex listagg = new Regex(@"\bLISTAGG\s*\(", RegexOptions.IgnoreCase);
