@@ -89,3 +89,52 @@ create table spotcheck_data (
   isvalid           char(1),
   upload_date       varchar(19)
 );
+
+-- Converter (BOF) heats: blow, reblow (B2..B5, seconds), slag splashing and tapping times.
+create table job_bof_optinfo (
+  heatno            varchar(10),
+  optdate           timestamp,
+  plansteel         varchar(30),
+  shiftcode         varchar(2),
+  stationcode       varchar(4),
+  blkredsuccess     char(1),
+  oggnumid          varchar(2),
+  b1starttime       timestamp,
+  b1endtime         timestamp,
+  b2time            numeric,
+  b3time            numeric,
+  b4time            numeric,
+  b5time            numeric,
+  psstarttime       timestamp,
+  psendtime         timestamp,
+  tappingendtime    timestamp
+);
+create table "j#job_bof_optinfo" (like job_bof_optinfo);
+
+-- Chemical assays of the heats.
+create table job_chemelement (
+  heatno            varchar(10),
+  assaytypecode     varchar(10),
+  stationcode       varchar(4),
+  assaydate         timestamp,
+  c                 numeric
+);
+create table "j#job_chemelement" (like job_chemelement);
+
+-- Converter samplings (lance heights GUNAHIGH/GUNBHIGH, converter angle BOFANGLE).
+create table job_bof_sampling (
+  heatno            varchar(10),
+  samplingname      varchar(20),
+  samplingvalue     numeric,
+  samplingdate      timestamp
+);
+create table "j#job_bof_sampling" (like job_bof_sampling);
+
+-- Materials added to the converter heats.
+create table job_bof_additives (
+  heatno            varchar(10),
+  materielcode      varchar(20),
+  jmdate            timestamp,
+  jmwgt             numeric
+);
+create table "j#job_bof_additives" (like job_bof_additives);

@@ -7,12 +7,12 @@ namespace Core.IxvoZa.Server.Common
 {
     public class ComDBQuery
     {
-        /// <summary>queryNames[0] names the SQL; queryValues are SQL fragments spliced into its
-        /// {0}, {1}, ... in order.</summary>
+        /// <summary>queryNames[0] names the SQL; any further names are plain values bound to its
+        /// @p1, @p2, ... in order; queryValues are SQL fragments spliced into its {0}, {1}, ... in order.</summary>
         public DataSet doQuery(ArrayList queryNames, ArrayList queryValues)
         {
             string sql = string.Format(NamedSql.Text((string)queryNames[0]), queryValues.ToArray());
-            return Db.Query(sql, null);
+            return Db.Query(sql, queryNames.GetRange(1, queryNames.Count - 1));
         }
 
         /// <summary>parameters[0] names the SQL; the rest are bound to its @p1, @p2, ... in order.</summary>

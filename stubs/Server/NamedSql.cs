@@ -26,6 +26,50 @@ namespace Core.IxvoZa.Server
             // reportSpotCheckCensus: the slab spot checks; {0} is the where clause.
             ["frmSpotCheck_Data1.select"] =
                 @"select FLOWNO, CRK1, CRK2, CRK3, CRK4, CRK5 from SPOTCHECK_DATA {0} order by UPLOAD_DATE",
+            // report_BOF_Target: the converter foremen's indicators, one row per heat, as the form's
+            // GeneralSqlText defines them. {0} and {1} are the heats' where clause, for
+            // JOB_BOF_OPTINFO and its J# twin. The names after the query name are plain values: the
+            // start and end dates ("yyyy-MM-dd"; "" when querying by heat number) 8 times, bound to
+            // @p1..@p16 as the date windows of the detail tables, current and J# twin each: the
+            // LD/C assays (c), the LF/RH assays (d), the samplings (f), the additives (g); "" (null)
+            // leaves a window open. A heat with no LF/RH assay went on without refining: FACT_ROUTE
+            // (是否单飞) 是; 终点压枪合格 and 枪位 go to YQLF/QWLF (上精炼) or YQFLF/QWFLF (单飞) by it.
+            ["report_BoF_Target.Select"] =
+                @"with a as (select * from JOB_BOF_OPTINFO where {0} union select * from J#JOB_BOF_OPTINFO where {1}),
+                  c as (select * from JOB_CHEMELEMENT where ASSAYDATE between nvl(to_date(@p1,'yyyy-mm-dd') - 1, ASSAYDATE) and nvl(to_date(@p2,'yyyy-mm-dd') + 2, ASSAYDATE)
+                        union all select * from J#JOB_CHEMELEMENT where ASSAYDATE between nvl(to_date(@p3,'yyyy-mm-dd') - 1, ASSAYDATE) and nvl(to_date(@p4,'yyyy-mm-dd') + 2, ASSAYDATE)),
+                  d as (select * from JOB_CHEMELEMENT where ASSAYDATE between nvl(to_date(@p5,'yyyy-mm-dd') - 1, ASSAYDATE) and nvl(to_date(@p6,'yyyy-mm-dd') + 2, ASSAYDATE)
+                        union all select * from J#JOB_CHEMELEMENT where ASSAYDATE between nvl(to_date(@p7,'yyyy-mm-dd') - 1, ASSAYDATE) and nvl(to_date(@p8,'yyyy-mm-dd') + 2, ASSAYDATE)),
+                  f as (select * from JOB_BOF_SAMPLING where SAMPLINGDATE between nvl(to_date(@p9,'yyyy-mm-dd') - 1, SAMPLINGDATE) and nvl(to_date(@p10,'yyyy-mm-dd') + 2, SAMPLINGDATE)
+                        union all select * from J#JOB_BOF_SAMPLING where SAMPLINGDATE between nvl(to_date(@p11,'yyyy-mm-dd') - 1, SAMPLINGDATE) and nvl(to_date(@p12,'yyyy-mm-dd') + 2, SAMPLINGDATE)),
+                  g as (select * from JOB_BOF_ADDITIVES where JMDATE between nvl(to_date(@p13,'yyyy-mm-dd') - 1, JMDATE) and nvl(to_date(@p14,'yyyy-mm-dd') + 2, JMDATE)
+                        union all select * from J#JOB_BOF_ADDITIVES where JMDATE between nvl(to_date(@p15,'yyyy-mm-dd') - 1, JMDATE) and nvl(to_date(@p16,'yyyy-mm-dd') + 2, JMDATE))
+                  select t.*, case when FACT_ROUTE = '否' then ""终点压枪合格"" end YQLF, case when FACT_ROUTE = '是' then ""终点压枪合格"" end YQFLF,
+                         case when FACT_ROUTE = '否' then ""枪位"" end QWLF, case when FACT_ROUTE = '是' then ""枪位"" end QWFLF
+                  from (select to_char(a.OPTDATE, 'yyyy-mm-dd') ""日期"",
+                    case substr(a.SHIFTCODE,1,1) when '1' then '早' when '2' then '中' when '3' then '夜' end ""班次"",
+                    case substr(a.SHIFTCODE,2,1) when '1' then '甲' when '2' then '乙' when '3' then '丙' when '4' then '丁' end ""班别"",
+                    a.HEATNO ""炉号"", a.PLANSTEEL ""钢种"", substr(a.STATIONCODE, 2, 1) ""炉座"",
+                    case a.BLKREDSUCCESS when '1' then '1' end ""挡渣成功"", '' ""终点出钢合格"", '' ""双渣"",
+                    case when a.B2TIME is null then '1' end ""一倒合格"", '' ""到站温度合格"",
+                    case when (select count(*) from f where f.HEATNO = a.HEATNO and f.SAMPLINGNAME = 'GUN' || a.OGGNUMID || 'HIGH' and f.SAMPLINGVALUE < 1320
+                      and f.SAMPLINGDATE <= a.B1ENDTIME + (1/24/60/60)*20) >= 2 then '1' end ""终点压枪合格"",
+                    case when exists (select 1 from f where f.HEATNO = a.HEATNO and f.SAMPLINGNAME = 'BOFANGLE' and f.SAMPLINGVALUE <= -2
+                      and f.SAMPLINGDATE >= case when a.PSSTARTTIME is null then a.TAPPINGENDTIME + 1.5/24/60 else a.PSSTARTTIME - 1/24/60 end) then '1' end ""溅渣角度合格"",
+                    case when exists (select 1 from f where f.HEATNO = a.HEATNO and f.SAMPLINGNAME = 'BOFANGLE' and f.SAMPLINGVALUE >= 115
+                      and f.SAMPLINGDATE >= a.PSENDTIME) then '1' end ""粘渣角度合格"",
+                    case when (select sum(nvl(g.JMWGT, 0)) from g where g.HEATNO = a.HEATNO and g.MATERIELCODE = '10301010039'
+                      and g.JMDATE >= a.B1STARTTIME + (700/24/60/60)) > 0 then '1' end ""加矿石"",
+                    '' ""溅渣未加料"", '' ""到站化学成分未命中"",
+                    (select trim(to_char(c.C, '0.00')) from c where c.HEATNO = a.HEATNO
+                      and (upper(substr(c.ASSAYTYPECODE,1,2)) = 'LD' or upper(substr(c.STATIONCODE,1,1)) = 'C') order by c.ASSAYDATE fetch first 1 rows only) ""倒炉C"",
+                    nvl(a.B2TIME, 0) + nvl(a.B3TIME, 0) + nvl(a.B4TIME, 0) + nvl(a.B5TIME, 0) ""补吹时间"",
+                    case when not exists (select 1 from f where f.HEATNO = a.HEATNO and f.SAMPLINGNAME = 'GUN' || a.OGGNUMID || 'HIGH' and f.SAMPLINGVALUE > 1460
+                      and f.SAMPLINGDATE <= a.B1ENDTIME - (10/24/60/60) and f.SAMPLINGDATE > a.B1STARTTIME + (700/24/60/60)) then '1' end ""枪位"",
+                    case when exists (select 1 from d where d.HEATNO = a.HEATNO and (upper(substr(d.ASSAYTYPECODE,1,2)) in ('LF', 'RH')
+                      or upper(substr(d.STATIONCODE,1,1)) in ('E', 'F'))) then '否' else '是' end FACT_ROUTE
+                  from a) t
+                  order by ""炉座"", ""炉号"" desc",
         };
 
         internal static string Text(string name)

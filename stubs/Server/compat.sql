@@ -4,10 +4,10 @@ drop schema if exists compat cascade;
 create schema compat;
 
 -- Oracle's to_date lets the input leave out a separator the format names
--- ('2026-12-1400:00:00' read as 'yyyy-mm-dd hh24:mi:ss').
+-- ('2026-12-1400:00:00' read as 'yyyy-mm-dd hh24:mi:ss'), and reads '' as null, as Oracle does.
 create function compat.to_date(str text, fmt text) returns oracle.date as $$
 begin
-  return oracle.to_date(str, fmt);
+  return oracle.to_date(nullif(str, ''), fmt);
 exception when others then
   return oracle.to_date(str, replace(fmt, ' ', ''));
 end $$ language plpgsql stable;
