@@ -138,3 +138,54 @@ create table job_bof_additives (
   jmwgt             numeric
 );
 create table "j#job_bof_additives" (like job_bof_additives);
+-- Converter (转炉) heats: one row per heat; stationcode "C1"/"C2" (converter number second),
+-- shiftcode 班次 (1 白 2 中 3 夜) then 班别 (1 甲 .. 4 丁); b2time..b5time re-blow seconds.
+create table stl_bof_optinfo (
+  heatno            varchar(20),
+  stationcode       varchar(10),
+  shiftcode         varchar(10),
+  optdate           timestamp,
+  plansteel         varchar(30),
+  ironpotid         varchar(20),
+  ironpotwgt        numeric,
+  irontemperature   numeric,
+  b2time            integer,
+  b3time            integer,
+  b4time            integer,
+  b5time            integer
+);
+
+-- Steel assays of the heats; assaytypecode names the sample (LD1, LD2 converter, TSO sublance ...).
+create table stl_chemelement (
+  heatno            varchar(20),
+  assaytypecode     varchar(10),
+  assaydate         timestamp,
+  c                 numeric,
+  mn                numeric,
+  p                 numeric,
+  s                 numeric
+);
+
+-- Hot-metal (铁水) assays of the iron charged into a heat.
+create table stl_iron_chemelement (
+  heatno            varchar(20),
+  sampleno          varchar(20),
+  assaydate         timestamp,
+  c                 numeric,
+  mn                numeric,
+  s                 numeric,
+  p                 numeric,
+  si                numeric
+);
+
+-- The heats' production plan.
+create table stl_heat_plan (
+  heatno            varchar(20),
+  plansteel         varchar(30),
+  plan_making_time  timestamp
+);
+
+-- Steel grades.
+create table scm_steel (
+  steel             varchar(30)
+);

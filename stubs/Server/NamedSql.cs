@@ -70,6 +70,8 @@ namespace Core.IxvoZa.Server
                       or upper(substr(d.STATIONCODE,1,1)) in ('E', 'F'))) then '否' else '是' end FACT_ROUTE
                   from a) t
                   order by ""炉座"", ""炉号"" desc",
+            // reportBOF_Tapping, reportBOF_Forward: the steel grades for the steel combo.
+            ["LoadGetSteel.Query"] = "select distinct steel from scm_steel order by steel",
         };
 
         internal static string Text(string name)
