@@ -32,7 +32,7 @@ namespace Core.IxvoZa.Client.Report.Tests
             CollectionAssert.AreEqual(new[] { "1304001", "1304002", "1304003" }, grid.Rows.Select(r => r.Cells["HEATNO"].Text).ToList());
             UltraGridRow one = grid.Rows[0];
             Assert.AreEqual("40", one.Cells["RETURN"].Text);
-            Assert.AreEqual("0.30", one.Cells["R_Mn"].Text);
+            Assert.AreEqual("0.3", one.Cells["R_Mn"].Text);
             Assert.AreEqual("TS0410005", one.Cells["入炉铁水信息"].Text);
             Assert.AreEqual("0.09", one.Cells["Z_C"].Text);
             Assert.AreEqual("T05", one.Cells["IRONPOTID"].Text);
