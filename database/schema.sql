@@ -14,7 +14,8 @@ create table lowpower_data (
   creattime         timestamp
 );
 
--- Casting operation records per heat (连铸作业), and their history twin.
+-- Casting operation records per heat (连铸作业) with the abnormal events (_S1/_S2 per side), and
+-- their history twin.
 create table stl_ccm_optinfo (
   heatno            varchar(20),
   heat_seq          integer,
@@ -24,7 +25,18 @@ create table stl_ccm_optinfo (
   shiftcode         varchar(2),
   waitmouldtime     numeric,
   baleendtime       varchar(20),
-  planpftime        varchar(20)
+  planpftime        varchar(20),
+  waterchage_s1     varchar(20),
+  waterchage_s2     varchar(20),
+  liqfluct_s1       varchar(20),
+  liqfluct_s2       varchar(20),
+  steelstick_s1     varchar(20),
+  steelstick_s2     varchar(20),
+  biasflow_s1       varchar(20),
+  biasflow_s2       varchar(20),
+  baleisdown        varchar(20),
+  rhythmfast        varchar(20),
+  tempt_high        varchar(20)
 );
 create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
 

@@ -72,7 +72,8 @@ namespace Core.IxvoZa.Server
 
         /// <summary>Rewrites, outside string literals, the Oracle syntax that PostgreSQL has no
         /// function for: LISTAGG(x, sep) WITHIN GROUP (ORDER BY y), database links (name@link:
-        /// here every table is in the one database) and J# table names.</summary>
+        /// here every table is in the one database), J# table names and subqueries in FROM or
+        /// JOIN with no alias.</summary>
         internal static string Translate(string sql)
         {
             sql = ListAgg(sql);
@@ -82,7 +83,23 @@ namespace Core.IxvoZa.Server
                 string s = Regex.Replace(parts[i], @"(?<=[\w#""])@[A-Za-z_]\w*", "");
                 parts[i] = Regex.Replace(s, @"(?<![\w""])[Jj]#(\w+)", m => "\"j#" + m.Groups[1].Value.ToLowerInvariant() + "\"");
             }
-            return string.Join("'", parts);
+            return AliasSubqueries(string.Join("'", parts));
+        }
+
+        static readonly Regex subquery = new Regex(@"\b(FROM|JOIN)\s*\((?=\s*(SELECT|WITH)\b)", RegexOptions.IgnoreCase);
+        static readonly Regex aliasNext = new Regex(@"\G\s*(AS\b|""|(?!(WHERE|GROUP|ORDER|HAVING|UNION|INTERSECT|MINUS|EXCEPT|CONNECT|START|JOIN|LEFT|RIGHT|INNER|FULL|CROSS|ON|USING)\b)[^\W\d])", RegexOptions.IgnoreCase);
+
+        /// <summary>PostgreSQL 15 wants an alias on each subquery in FROM or JOIN, Oracle does
+        /// not: one without gets "subquery" and its position.</summary>
+        static string AliasSubqueries(string sql)
+        {
+            foreach (Match m in subquery.Matches(sql).Cast<Match>().Reverse())
+            {
+                int close = Scan(sql, m.Index + m.Length, ')');
+                if (close > 0 && sql.Substring(0, m.Index).Split('\'').Length % 2 == 1 && !aliasNext.IsMatch(sql, close + 1))
+                    sql = sql.Insert(close + 1, " subquery" + m.Index);
+            }
+            return sql;
         }
 
         /// <summary>Oracle lets a FROM clause give one alias to two sources and takes alias.col

@@ -28,3 +28,23 @@ end $$;
 -- (nvl(SLAB_CUT_DTIME, 50000000), nvl('20040501', '10000000')).
 create function compat.nvl(text, text) returns text as 'select coalesce($1, $2)' language sql immutable;
 create function compat.nvl(text, integer) returns text as 'select coalesce($1, $2::text)' language sql immutable;
+
+-- Oracle's DECODE takes any number of search/result pairs; orafce's stops at three pairs and a
+-- default (8 arguments). This one takes the longer calls (9 arguments and more), compared and
+-- returned as text; a null matches a null search as in Oracle.
+create function compat.decode(expr anyelement, s1 anyelement, r1 text, s2 anyelement, r2 text,
+  s3 anyelement, r3 text, s4 anyelement, variadic more text[]) returns text as $$
+declare
+  a text[] := array[s1::text, r1, s2::text, r2, s3::text, r3, s4::text] || more;
+  n int := array_length(a, 1);
+begin
+  for i in 1 .. n - 1 by 2 loop
+    if expr::text = a[i] or (expr is null and a[i] is null) then
+      return a[i + 1];
+    end if;
+  end loop;
+  if n % 2 = 1 then
+    return a[n];
+  end if;
+  return null;
+end $$ language plpgsql immutable;
