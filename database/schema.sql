@@ -36,9 +36,40 @@ create table stl_ccm_optinfo (
   biasflow_s2       varchar(20),
   baleisdown        varchar(20),
   rhythmfast        varchar(20),
-  tempt_high        varchar(20)
+  tempt_high        varchar(20),
+  baleflowflag      varchar(20)       -- 大包是否引流 ("0": the ladle was drained)
 );
 create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
+
+-- CAS, LF, RH and VD operation records per heat (unit, crew 1..4, date), and their history twins.
+create table stl_cas_optinfo (
+  heatno            varchar(20),
+  stationcode       varchar(10),
+  shiftcode         varchar(10),
+  optdate           timestamp
+);
+create table "j#stl_cas_optinfo" (like stl_cas_optinfo);
+create table stl_lfs_optinfo (
+  heatno            varchar(20),
+  stationcode       varchar(10),
+  shiftcode         varchar(10),
+  optdate           timestamp
+);
+create table "j#stl_lfs_optinfo" (like stl_lfs_optinfo);
+create table stl_rhs_optinfo (
+  heatno            varchar(20),
+  stationcode       varchar(10),
+  shiftcode         varchar(10),
+  optdate           timestamp
+);
+create table "j#stl_rhs_optinfo" (like stl_rhs_optinfo);
+create table stl_vds_optinfo (
+  heatno            varchar(20),
+  stationcode       varchar(10),
+  shiftcode         varchar(10),
+  optdate           timestamp
+);
+create table "j#stl_vds_optinfo" (like stl_vds_optinfo);
 
 -- Slabs: charge, grade, weight (kg), hot-charge/offline detail, inspection, order, crack code,
 -- cutting time (text, yyyyMMddHHmmss), strand, cutting crew (A..D) and the weight difference.
@@ -164,8 +195,10 @@ create table stl_bof_optinfo (
   b2time            integer,
   b3time            integer,
   b4time            integer,
-  b5time            integer
+  b5time            integer,
+  tappingendtime    timestamp
 );
+create table "j#stl_bof_optinfo" (like stl_bof_optinfo);
 
 -- Steel assays of the heats; assaytypecode names the sample (LD1, LD2 converter, TSO sublance ...).
 create table stl_chemelement (
