@@ -25,7 +25,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Query_ShowsBothConvertersHeatsWithEndPointAndReblowTime()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6, 23, 59, 59));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
             Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
 
             UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
@@ -47,7 +47,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Opening_LoadsTheSteels_AndTheCheckedFiltersNarrowTheQuery()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
             UltraComboEditor steel = Get<UltraComboEditor>(form, "cbbSteel");
             CollectionAssert.IsSubsetOf(new[] { "HRB400", "Q235B", "SPHC" }, steel.Items.Cast<object>().Select(o => o.ToString()).ToList());
             UltraComboEditor pos = Get<UltraComboEditor>(form, "cbbPos");
@@ -81,7 +81,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Export_WritesTheGridToTheReportFolder()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
             form.ToolBar_Click(null, "Query");
             string file = Path.Combine(Application.StartupPath, "Report", "出钢碳.xls");
             File.Delete(file);
