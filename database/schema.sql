@@ -200,7 +200,9 @@ create table stl_bof_optinfo (
 );
 create table "j#stl_bof_optinfo" (like stl_bof_optinfo);
 
--- Steel assays of the heats; assaytypecode names the sample (LD1, LD2 converter, TSO sublance ...).
+-- Steel assays of the heats, one row per sample; assaytypecode names the sample (LD1, LD2
+-- converter, TSO sublance ...), checkno the sample number (the heat number and a suffix); the
+-- heat's grade, crew and route, and the element contents.
 create table stl_chemelement (
   heatno            varchar(20),
   assaytypecode     varchar(10),
@@ -208,7 +210,15 @@ create table stl_chemelement (
   c                 numeric,
   mn                numeric,
   p                 numeric,
-  s                 numeric
+  s                 numeric,
+  checkno           varchar(20),
+  steelname         varchar(30),
+  shiftcode         varchar(2),
+  fact_route        varchar(50),
+  si numeric, als numeric, nb numeric, v numeric, ti numeric, alt numeric, b numeric, cu numeric,
+  ni numeric, cr numeric, mo numeric, ca numeric, n numeric, asn numeric, sn numeric, co numeric,
+  sb numeric, pb numeric, zn numeric, w numeric, la numeric, ce numeric, bi numeric, zr numeric,
+  mg numeric
 );
 
 -- Hot-metal (铁水) assays of the iron charged into a heat.
@@ -233,4 +243,21 @@ create table stl_heat_plan (
 -- Steel grades.
 create table scm_steel (
   steel             varchar(30)
+);
+
+-- Chemistry standards of the steel grades: per element its lower and upper limit (empty when
+-- open) and the sign.
+create table scm_standard_chem (
+  steel             varchar(30),
+  elename           varchar(10),
+  stdmin            numeric,
+  stdsign           varchar(4),
+  stdmax            numeric
+);
+
+-- The quality system's elements: code (as the grids name them, e.g. Mn) and display length
+-- (the client takes its text's length less one as the decimals: 1000 gives 3).
+create table tbb01_seq_ingr (
+  chem_cd           varchar(10),
+  display_len       numeric
 );

@@ -81,6 +81,22 @@ namespace Core.IxvoZa.Server
             ["reportCCM_Flag.Query"] =
                 @"select HEATNO, BALEFLOWFLAG FLOWFLAG from STL_CCM_OPTINFO where {0}
                   union select HEATNO, BALEFLOWFLAG FLOWFLAG from J#STL_CCM_OPTINFO where {1}",
+
+            // The shell's example parent of the 成分不合格详细信息 dialogs (stubs/Shell/ElementsInfoExample.cs):
+            // the assays from @p1 to @p2 ("yyyy-MM-dd", both days included), the standards of
+            // their grades, and the same standards per heat (GYCODE, the heat number).
+            ["ElementsInfoExample.Assays"] =
+                @"select HEATNO, CHECKNO, STEELNAME, SHIFTCODE, FACT_ROUTE, ASSAYDATE, C, MN, SI, S, P, ALS, NB, V, TI, ALT, B, CU, NI,
+                         CR, MO, CA, N, ASN, SN, CO, SB, PB, ZN, W, LA, CE, BI, ZR, MG
+                  from STL_CHEMELEMENT where ASSAYDATE >= to_date(@p1,'yyyy-mm-dd') and ASSAYDATE < to_date(@p2,'yyyy-mm-dd') + 1
+                  order by ASSAYDATE",
+            ["ElementsInfoExample.Standards"] =
+                @"select STEEL STEELNAME, ELENAME, STDMIN, STDSIGN, STDMAX from SCM_STANDARD_CHEM
+                  where STEEL in (select STEELNAME from STL_CHEMELEMENT
+                                  where ASSAYDATE >= to_date(@p1,'yyyy-mm-dd') and ASSAYDATE < to_date(@p2,'yyyy-mm-dd') + 1)",
+            ["ElementsInfoExample.HeatStandards"] =
+                @"select distinct a.HEATNO GYCODE, s.ELENAME, s.STDMIN, s.STDSIGN, s.STDMAX from STL_CHEMELEMENT a, SCM_STANDARD_CHEM s
+                  where s.STEEL = a.STEELNAME and a.ASSAYDATE >= to_date(@p1,'yyyy-mm-dd') and a.ASSAYDATE < to_date(@p2,'yyyy-mm-dd') + 1",
         };
 
         internal static string Text(string name)

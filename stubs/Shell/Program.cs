@@ -44,6 +44,7 @@ namespace Shell
                     reports.DropDownItems.Add(probe.Text, null, (s, e) => Open(t));
             }
             menu.Items.Add(reports);
+            menu.Items.Add(ElementsInfoExample.Menu(ob, this));
             MainMenuStrip = menu;
 
             StatusStrip statusBar = new StatusStrip();
