@@ -182,7 +182,8 @@ create table job_bof_additives (
 );
 create table "j#job_bof_additives" (like job_bof_additives);
 -- Converter (转炉) heats: one row per heat; stationcode "C1"/"C2" (converter number second),
--- shiftcode 班次 (1 白 2 中 3 夜) then 班别 (1 甲 .. 4 丁); b2time..b5time re-blow seconds.
+-- shiftcode 班次 (1 白 2 中 3 夜) then 班别 (1 甲 .. 4 丁); b2time..b5time re-blow seconds; the
+-- charge (hot metal ironpotwgt, pig iron, scrap, t) and the steel tapped (t).
 create table stl_bof_optinfo (
   heatno            varchar(20),
   stationcode       varchar(10),
@@ -196,7 +197,10 @@ create table stl_bof_optinfo (
   b3time            integer,
   b4time            integer,
   b5time            integer,
-  tappingendtime    timestamp
+  tappingendtime    timestamp,
+  pigironwgt        numeric,
+  wsteelwgt         numeric,
+  steelwgt          numeric
 );
 create table "j#stl_bof_optinfo" (like stl_bof_optinfo);
 

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 using CoreFS.CA06;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

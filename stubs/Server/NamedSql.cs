@@ -97,6 +97,46 @@ namespace Core.IxvoZa.Server
             ["ElementsInfoExample.HeatStandards"] =
                 @"select distinct a.HEATNO GYCODE, s.ELENAME, s.STDMIN, s.STDSIGN, s.STDMAX from STL_CHEMELEMENT a, SCM_STANDARD_CHEM s
                   where s.STEEL = a.STEELNAME and a.ASSAYDATE >= to_date(@p1,'yyyy-mm-dd') and a.ASSAYDATE < to_date(@p2,'yyyy-mm-dd') + 1",
+            // reportDaily: the converter heats of the month (@p3..@p6: its first and last day,
+            // 'yyyy-MM-dd', for the table and its history twin) with their crew, steel tapped
+            // (GSL, t), the weight of their slabs cut from @p7 to @p8 ('yyyyMMddHHmmss'; CPL, t)
+            // and BECURR '1' for those tapped in the period @p1..@p2 ('yyyy-MM-dd HH:mm').
+            ["proc_GetHeatNo_All.Query"] =
+                @"select b.HEATNO, substr(b.SHIFTCODE, 2, 1) SHIFTCODE, nvl(b.STEELWGT, 0) GSL, nvl(s.CPL, 0) CPL,
+                         case when to_char(b.OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select HEATNO, SHIFTCODE, OPTDATE, STEELWGT from STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                        union all
+                        select HEATNO, SHIFTCODE, OPTDATE, STEELWGT from J#STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) b
+                  left join (select CHARGE_NO, sum(SLAB_WGT) / 1000 CPL from TBG02_SLAB_COMM
+                             where SLAB_CUT_DTIME between @p7 and @p8 group by CHARGE_NO) s on s.CHARGE_NO = b.HEATNO
+                  order by b.OPTDATE",
+            // reportDaily: each unit's first record of every heat in the month (@p3..@p6, as
+            // above) with its unit, crew and BECURR for the period @p1..@p2; the converters' also
+            // with the charge (TSL hot metal, STL pig iron, FGL scrap, t).
+            ["proc_GetBOFInfo_CEF.Query"] =
+                @"select HEATNO, STATIONCODE, substr(SHIFTCODE, 2, 1) SHIFTCODE, nvl(IRONPOTWGT, 0) TSL, nvl(PIGIRONWGT, 0) STL, nvl(WSTEELWGT, 0) FGL,
+                         case when to_char(OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select t.*, row_number() over (partition by t.HEATNO order by t.OPTDATE) XH
+                        from (select * from STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                              union all
+                              select * from J#STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) u
+                  where XH = 1",
+            ["proc_GetLFSInfo_CEF.Query"] =
+                @"select HEATNO, STATIONCODE, substr(SHIFTCODE, 2, 1) SHIFTCODE,
+                         case when to_char(OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select t.*, row_number() over (partition by t.HEATNO order by t.OPTDATE) XH
+                        from (select * from STL_LFS_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                              union all
+                              select * from J#STL_LFS_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) u
+                  where XH = 1",
+            ["proc_GetCCMInfo_CEF.Query"] =
+                @"select HEATNO, STATIONCODE, substr(SHIFTCODE, 2, 1) SHIFTCODE,
+                         case when to_char(OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select t.*, row_number() over (partition by t.HEATNO order by t.OPTDATE) XH
+                        from (select * from STL_CCM_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                              union all
+                              select * from J#STL_CCM_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) u
+                  where XH = 1",
         };
 
         internal static string Text(string name)
