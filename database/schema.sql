@@ -41,7 +41,8 @@ create table stl_ccm_optinfo (
 );
 create table "j#stl_ccm_optinfo" (like stl_ccm_optinfo);
 
--- CAS, LF, RH and VD operation records per heat (unit, crew 1..4, date), and their history twins.
+-- CAS, LF, RH and VD operation records per heat (unit, crew 1..4, date; RH also the alloy added,
+-- t), and their history twins.
 create table stl_cas_optinfo (
   heatno            varchar(20),
   stationcode       varchar(10),
@@ -60,7 +61,8 @@ create table stl_rhs_optinfo (
   heatno            varchar(20),
   stationcode       varchar(10),
   shiftcode         varchar(10),
-  optdate           timestamp
+  optdate           timestamp,
+  alloywgt          numeric
 );
 create table "j#stl_rhs_optinfo" (like stl_rhs_optinfo);
 create table stl_vds_optinfo (
@@ -183,7 +185,8 @@ create table job_bof_additives (
 create table "j#job_bof_additives" (like job_bof_additives);
 -- Converter (转炉) heats: one row per heat; stationcode "C1"/"C2" (converter number second),
 -- shiftcode 班次 (1 白 2 中 3 夜) then 班别 (1 甲 .. 4 丁); b2time..b5time re-blow seconds; the
--- charge (hot metal ironpotwgt, pig iron, scrap, t) and the steel tapped (t).
+-- charge (hot metal ironpotwgt, returned hot metal, pig iron, scrap, alloy, t), the steel tapped
+-- (t) and the heat's work time (min).
 create table stl_bof_optinfo (
   heatno            varchar(20),
   stationcode       varchar(10),
@@ -200,7 +203,10 @@ create table stl_bof_optinfo (
   tappingendtime    timestamp,
   pigironwgt        numeric,
   wsteelwgt         numeric,
-  steelwgt          numeric
+  steelwgt          numeric,
+  returnironwgt     numeric,
+  alloywgt          numeric,
+  opttime           numeric
 );
 create table "j#stl_bof_optinfo" (like stl_bof_optinfo);
 

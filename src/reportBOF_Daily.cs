@@ -462,8 +462,8 @@ namespace Core.IxvoZa.Client.Report
             return resValue.ToString("#######0.00");
         }
         /// <summary>
-        /// Returns dSon / dParent with the same rules. A divisor of zero or less, including a
-        /// negative difference, shows as an empty cell.
+        /// Returns dSon / dParent with the same rules. A divisor of zero or less shows as an empty
+        /// cell.
         /// </summary>
         private string proc_Division(decimal dParent, decimal dSon)
         {
@@ -736,16 +736,16 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '吹损' 项目_2, '%' 单位, 9 ID, '"
-                    + proc_Division((dTLLA01[1] + dZGRLA01[1] + dWGLA01[1] - dKgla01[1]), (dTLLA01[1] + dZGRLA01[1] + dWGLA01[1])) + "' 当日_1, '"
-                    + proc_Division((dTLLA01[0] + dZGRLA01[0] + dWGLA01[0] - dKgla01[0]), (dTLLA01[0] + dZGRLA01[0] + dWGLA01[0])) + "' 累计_1, '"
-                    + proc_Division((dTLLC01[1] + dZGRLC01[1] + dWGLC01[1] - dKglc01[1]), (dTLLC01[1] + dZGRLC01[1] + dWGLC01[1])) + "' 当日_2, '"
-                    + proc_Division((dTLLC01[0] + dZGRLC01[0] + dWGLC01[0] - dKglc01[0]), (dTLLC01[0] + dZGRLC01[0] + dWGLC01[0])) + "' 累计_2, '"
-                    + proc_Division((dTLLE01[1] + dZGRLE01[1] + dWGLE01[1] - dKgle01[1]), (dTLLE01[1] + dZGRLE01[1] + dWGLE01[1])) + "' 当日_3, '"
-                    + proc_Division((dTLLE01[0] + dZGRLE01[0] + dWGLE01[0] - dKgle01[0]), (dTLLE01[0] + dZGRLE01[0] + dWGLE01[0])) + "' 累计_3, '"
-                    + proc_Division((dTLLG01[1] + dZGRLG01[1] + dWGLG01[1] - dKglg01[1]), (dTLLG01[1] + dZGRLG01[1] + dWGLG01[1])) + "' 当日_4, '"
-                    + proc_Division((dTLLG01[0] + dZGRLG01[0] + dWGLG01[0] - dKglg01[0]), (dTLLG01[0] + dZGRLG01[0] + dWGLG01[0])) + "' 累计_4, '"
-                    + proc_Division((dTLL1J + dZGRL1J + dWGL1J - dKgla1J), (dTLL1J + dZGRL1J + dWGL1J)) + "' 当日_5, '"
-                    + proc_Division((dTLL1 + dZGRL1 + dWGL1 - dKgla1), (dTLL1 + dZGRL1 + dWGL1)) + "' 累计_5 "
+                    + proc_Division((dTLLA01[1] + dZGRLA01[1] + dWGLA01[1]), (dTLLA01[1] + dZGRLA01[1] + dWGLA01[1] - dKgla01[1])) + "' 当日_1, '"
+                    + proc_Division((dTLLA01[0] + dZGRLA01[0] + dWGLA01[0]), (dTLLA01[0] + dZGRLA01[0] + dWGLA01[0] - dKgla01[0])) + "' 累计_1, '"
+                    + proc_Division((dTLLC01[1] + dZGRLC01[1] + dWGLC01[1]), (dTLLC01[1] + dZGRLC01[1] + dWGLC01[1] - dKglc01[1])) + "' 当日_2, '"
+                    + proc_Division((dTLLC01[0] + dZGRLC01[0] + dWGLC01[0]), (dTLLC01[0] + dZGRLC01[0] + dWGLC01[0] - dKglc01[0])) + "' 累计_2, '"
+                    + proc_Division((dTLLE01[1] + dZGRLE01[1] + dWGLE01[1]), (dTLLE01[1] + dZGRLE01[1] + dWGLE01[1] - dKgle01[1])) + "' 当日_3, '"
+                    + proc_Division((dTLLE01[0] + dZGRLE01[0] + dWGLE01[0]), (dTLLE01[0] + dZGRLE01[0] + dWGLE01[0] - dKgle01[0])) + "' 累计_3, '"
+                    + proc_Division((dTLLG01[1] + dZGRLG01[1] + dWGLG01[1]), (dTLLG01[1] + dZGRLG01[1] + dWGLG01[1] - dKglg01[1])) + "' 当日_4, '"
+                    + proc_Division((dTLLG01[0] + dZGRLG01[0] + dWGLG01[0]), (dTLLG01[0] + dZGRLG01[0] + dWGLG01[0] - dKglg01[0])) + "' 累计_4, '"
+                    + proc_Division((dTLL1J + dZGRL1J + dWGL1J), (dTLL1J + dZGRL1J + dWGL1J - dKgla1J)) + "' 当日_5, '"
+                    + proc_Division((dTLL1 + dZGRL1 + dWGL1), (dTLL1 + dZGRL1 + dWGL1 - dKgla1)) + "' 累计_5 "
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '钢铁料消耗' 项目_2, 'kg/t' 单位, 10 ID, '"
@@ -842,16 +842,16 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '吹损' 项目_2, ' %' 单位, 21 ID, '"
-                    + proc_Division((dTLLA02[1] + dZGRLA02[1] + dWGLA02[1] - dKgla02[1]), (dTLLA02[1] + dZGRLA02[1] + dWGLA02[1])) + "' 当日_1, '"
-                    + proc_Division((dTLLA02[0] + dZGRLA02[0] + dWGLA02[0] - dKgla02[0]), (dTLLA02[0] + dZGRLA02[0] + dWGLA02[0])) + "' 累计_1, '"
-                    + proc_Division((dTLLC02[1] + dZGRLC02[1] + dWGLC02[1] - dKglc02[1]), (dTLLC02[1] + dZGRLC02[1] + dWGLC02[1])) + "' 当日_2, '"
-                    + proc_Division((dTLLC02[0] + dZGRLC02[0] + dWGLC02[0] - dKglc02[0]), (dTLLC02[0] + dZGRLC02[0] + dWGLC02[0])) + "' 累计_2, '"
-                    + proc_Division((dTLLE02[1] + dZGRLE02[1] + dWGLE02[1] - dKgle02[1]), (dTLLE02[1] + dZGRLE02[1] + dWGLE02[1])) + "' 当日_3, '"
-                    + proc_Division((dTLLE02[0] + dZGRLE02[0] + dWGLE02[0] - dKgle02[0]), (dTLLE02[0] + dZGRLE02[0] + dWGLE02[0])) + "' 累计_3, '"
-                    + proc_Division((dTLLG02[1] + dZGRLG02[1] + dWGLG02[1] - dKglg02[1]), (dTLLG02[1] + dZGRLG02[1] + dWGLG02[1])) + "' 当日_4, '"
-                    + proc_Division((dTLLG02[0] + dZGRLG02[0] + dWGLG02[0] - dKglg02[0]), (dTLLG02[0] + dZGRLG02[0] + dWGLG02[0])) + "' 累计_4, '"
-                    + proc_Division((dTLL2J + dZGRL2J + dWGL2J - dKgla2J), (dTLL2J + dZGRL2J + dWGL2J)) + "' 当日_5, '"
-                    + proc_Division((dTLL2 + dZGRL2 + dWGL2 - dKgla2), (dTLL2 + dZGRL2 + dWGL2)) + "' 累计_5 "
+                    + proc_Division((dTLLA02[1] + dZGRLA02[1] + dWGLA02[1]), (dTLLA02[1] + dZGRLA02[1] + dWGLA02[1] - dKgla02[1])) + "' 当日_1, '"
+                    + proc_Division((dTLLA02[0] + dZGRLA02[0] + dWGLA02[0]), (dTLLA02[0] + dZGRLA02[0] + dWGLA02[0] - dKgla02[0])) + "' 累计_1, '"
+                    + proc_Division((dTLLC02[1] + dZGRLC02[1] + dWGLC02[1]), (dTLLC02[1] + dZGRLC02[1] + dWGLC02[1] - dKglc02[1])) + "' 当日_2, '"
+                    + proc_Division((dTLLC02[0] + dZGRLC02[0] + dWGLC02[0]), (dTLLC02[0] + dZGRLC02[0] + dWGLC02[0] - dKglc02[0])) + "' 累计_2, '"
+                    + proc_Division((dTLLE02[1] + dZGRLE02[1] + dWGLE02[1]), (dTLLE02[1] + dZGRLE02[1] + dWGLE02[1] - dKgle02[1])) + "' 当日_3, '"
+                    + proc_Division((dTLLE02[0] + dZGRLE02[0] + dWGLE02[0]), (dTLLE02[0] + dZGRLE02[0] + dWGLE02[0] - dKgle02[0])) + "' 累计_3, '"
+                    + proc_Division((dTLLG02[1] + dZGRLG02[1] + dWGLG02[1]), (dTLLG02[1] + dZGRLG02[1] + dWGLG02[1] - dKglg02[1])) + "' 当日_4, '"
+                    + proc_Division((dTLLG02[0] + dZGRLG02[0] + dWGLG02[0]), (dTLLG02[0] + dZGRLG02[0] + dWGLG02[0] - dKglg02[0])) + "' 累计_4, '"
+                    + proc_Division((dTLL2J + dZGRL2J + dWGL2J), (dTLL2J + dZGRL2J + dWGL2J - dKgla2J)) + "' 当日_5, '"
+                    + proc_Division((dTLL2 + dZGRL2 + dWGL2), (dTLL2 + dZGRL2 + dWGL2 - dKgla2)) + "' 累计_5 "
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '钢铁料消耗' 项目_2, 'kg/t' 单位, 22 ID, '"

@@ -137,6 +137,51 @@ namespace Core.IxvoZa.Server
                               union all
                               select * from J#STL_CCM_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) u
                   where XH = 1",
+            // reportBOF_Daily: the converter heats of the range (@p3..@p6: its first and last day,
+            // 'yyyy-MM-dd', for the table and its history twin) with their crew (second character
+            // of the shift code), good steel (GSL, t), caster (STATIONCODE), the weight of their
+            // slabs cut on the days @p7..@p8 (CPL, t) and BECURR '1' for those made in the day
+            // window @p1..@p2 ('yyyy-MM-dd HH:mm').
+            ["reportBOF.Query"] =
+                @"select b.HEATNO, c.STATIONCODE, substr(b.SHIFTCODE, 2, 1) SHIFTCODE, nvl(b.STEELWGT, 0) GSL, nvl(s.CPL, 0) CPL,
+                         case when to_char(b.OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select HEATNO, SHIFTCODE, OPTDATE, STEELWGT from STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                        union all
+                        select HEATNO, SHIFTCODE, OPTDATE, STEELWGT from J#STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) b
+                  left join (select HEATNO, min(STATIONCODE) STATIONCODE
+                             from (select HEATNO, STATIONCODE from STL_CCM_OPTINFO union all select HEATNO, STATIONCODE from J#STL_CCM_OPTINFO) t
+                             group by HEATNO) c on c.HEATNO = b.HEATNO
+                  left join (select CHARGE_NO, sum(SLAB_WGT) / 1000 CPL from TBG02_SLAB_COMM
+                             where substr(SLAB_CUT_DTIME, 1, 8) between replace(@p7, '-', '') and replace(@p8, '-', '') group by CHARGE_NO) s on s.CHARGE_NO = b.HEATNO
+                  order by b.OPTDATE",
+            // reportBOF_Daily: the converters' first record of every heat in the range (@p3..@p6,
+            // as above) with converter, crew, BECURR for the day window @p1..@p2, the charge (TSL
+            // hot metal, HLL returned hot metal, FGL scrap, STL pig iron, HJL alloy, t) and the
+            // work time (TIME, min).
+            ["proc_GetBOFInfo.Query"] =
+                @"select HEATNO, STATIONCODE, substr(SHIFTCODE, 2, 1) SHIFTCODE, nvl(IRONPOTWGT, 0) TSL, nvl(RETURNIRONWGT, 0) HLL,
+                         nvl(WSTEELWGT, 0) FGL, nvl(PIGIRONWGT, 0) STL, nvl(ALLOYWGT, 0) HJL, nvl(OPTTIME, 0) as TIME,
+                         case when to_char(OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select t.*, row_number() over (partition by t.HEATNO order by t.OPTDATE) XH
+                        from (select * from STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                              union all
+                              select * from J#STL_BOF_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) u
+                  where XH = 1",
+            // reportBOF_Daily: the first RH treatment of every heat in the window @p3..@p6
+            // ('yyyy-MM-dd', table and history twin), under the heat's converter (STATIONCODE),
+            // with BECURR for @p1..@p2 and what the RH adds to the converter's figures: its alloy
+            // (HJL, t); no charge and no converter time.
+            ["proc_GetBOFInfo_RHS.Query"] =
+                @"select r.HEATNO, b.STATIONCODE, substr(r.SHIFTCODE, 2, 1) SHIFTCODE, 0 TSL, 0 HLL, 0 FGL, 0 STL, nvl(r.ALLOYWGT, 0) HJL, 0 as TIME,
+                         case when to_char(r.OPTDATE, 'yyyy-mm-dd hh24:mi') between @p1 and @p2 then '1' else '0' end BECURR
+                  from (select t.*, row_number() over (partition by t.HEATNO order by t.OPTDATE) XH
+                        from (select * from STL_RHS_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p3 and @p4
+                              union all
+                              select * from J#STL_RHS_OPTINFO where to_char(OPTDATE, 'yyyy-mm-dd') between @p5 and @p6) t) r
+                  join (select HEATNO, min(STATIONCODE) STATIONCODE
+                        from (select HEATNO, STATIONCODE from STL_BOF_OPTINFO union all select HEATNO, STATIONCODE from J#STL_BOF_OPTINFO) t
+                        group by HEATNO) b on b.HEATNO = r.HEATNO
+                  where r.XH = 1",
         };
 
         internal static string Text(string name)
