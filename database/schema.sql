@@ -210,9 +210,10 @@ create table stl_bof_optinfo (
 );
 create table "j#stl_bof_optinfo" (like stl_bof_optinfo);
 
--- Steel assays of the heats, one row per sample; assaytypecode names the sample (LD1, LD2
--- converter, TSO sublance ...), checkno the sample number (the heat number and a suffix); the
--- heat's grade, crew and route, and the element contents.
+-- Steel assays of the heats, one row per sample, and their history twin; assaytypecode names the
+-- sample (LD1, LD2 converter, TSO sublance, LF.. refining, CC.. caster ...), checkno the sample
+-- number (the heat number and a suffix); the heat's grade, crew and route, and the element
+-- contents.
 create table stl_chemelement (
   heatno            varchar(20),
   assaytypecode     varchar(10),
@@ -230,6 +231,7 @@ create table stl_chemelement (
   sb numeric, pb numeric, zn numeric, w numeric, la numeric, ce numeric, bi numeric, zr numeric,
   mg numeric
 );
+create table "j#stl_chemelement" (like stl_chemelement);
 
 -- Hot-metal (铁水) assays of the iron charged into a heat.
 create table stl_iron_chemelement (

@@ -182,6 +182,28 @@ namespace Core.IxvoZa.Server
                         from (select HEATNO, STATIONCODE from STL_BOF_OPTINFO union all select HEATNO, STATIONCODE from J#STL_BOF_OPTINFO) t
                         group by HEATNO) b on b.HEATNO = r.HEATNO
                   where r.XH = 1",
+            // reportCCM_AddN: the caster heats of table {0} where {1} and of its J# history {2} where
+            // {3}, with the crew (SHIFTCODE's second character) and the N of the heat's last caster (CC)
+            // assay (F_N) and of its last assay before the caster (N).
+            ["reportCCM_AddN.Select"] =
+                @"select t.HEATNO, t.STATIONCODE, substr(t.SHIFTCODE, 2, 1) SHIFTCODE, a.F_N, a.N
+                  from (select * from {0} where {1} union select * from J#{2} where {3}) t
+                  left join (select HEATNO, max(case when CC = 1 then N end) F_N, max(case when CC = 0 then N end) N
+                             from (select HEATNO, N, CC, row_number() over (partition by HEATNO, CC order by ASSAYDATE desc) XH
+                                   from (select x.*, case when upper(substr(x.ASSAYTYPECODE, 1, 2)) = 'CC' then 1 else 0 end CC
+                                         from (select * from STL_CHEMELEMENT union select * from J#STL_CHEMELEMENT) x) y) z
+                             where XH = 1 group by HEATNO) a on a.HEATNO = t.HEATNO
+                  order by t.HEATNO",
+            // reportCCM_AddN: the N assays of the heats, {0} and {1} the heat condition on the table
+            // and its J# history; the last assay of a heat comes last.
+            ["reportStl_Chemelement.Select"] =
+                @"select HEATNO, STEELNAME, N
+                  from (select * from STL_CHEMELEMENT where {0} union select * from J#STL_CHEMELEMENT where {1}) c
+                  order by HEATNO, ASSAYDATE",
+            // reportCCM_AddN: the chemistry standards of the grades; {0} is the condition on t1.STEEL.
+            ["reportScm_Standard_Chem.Select"] =
+                @"select t1.STEEL STEELNAME, t1.ELENAME, t1.STDMIN, t1.STDMAX
+                  from SCM_STANDARD_CHEM t1 where {0} order by t1.STEEL, t1.ELENAME",
         };
 
         internal static string Text(string name)
