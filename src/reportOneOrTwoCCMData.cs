@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Core.Mes.Client.Common;
 using Core.Mes.Client.Report;
@@ -19,6 +20,37 @@ namespace Core.IxvoZa.Client.Report
 {
     public partial class reportOneOrTwoCCMData : frmStyleBase
     {
+        public reportOneOrTwoCCMData()
+        {
+            InitializeComponent();
+        }
+
+        private void reportOneCCMData_Load(object sender, EventArgs e)
+        {
+            // 默认查询当天；条件未勾选时其下拉框、炉号框不可用
+            ultraDateTimeEditor1.DateTime = DateTime.Today;
+            ultraDateTimeEditor2.DateTime = DateTime.Today;
+            cbbPos.SelectedIndex = 0;
+            cbbBC.SelectedIndex = 0;
+            cbbBB.SelectedIndex = 0;
+            cbbPos.Enabled = cbPos.Checked;
+            cbbSteel.Enabled = cbSteel.Checked;
+            cbbBC.Enabled = cbBC.Checked;
+            cbbBB.Enabled = cbBB.Checked;
+            txtHeatno.Enabled = cbHeatno.Checked;
+            ultraGrid1.DisplayLayout.Bands[0].Columns["MEMO"].ValueList = proc_ValueListRemark();
+            setcolumnshide();
+        }
+
+        private void cbHeatno_CheckedChanged(object sender, EventArgs e)
+        {
+            txtHeatno.Enabled = cbHeatno.Checked;
+        }
+
+        private void cbPos_CheckedChanged(object sender, EventArgs e)
+        {
+            cbbPos.Enabled = cbPos.Checked;
+        }
 
         private void cbSteel_CheckedChanged(object sender, EventArgs e)
         {
@@ -128,6 +160,64 @@ namespace Core.IxvoZa.Client.Report
             }
         }
 
+
+        /// <summary>
+        /// 查询事件
+        /// </summary>
+        private void proc_Query()
+        {
+            try
+            {
+                // 条件依次为：开始日期、结束日期次日、铸机、钢种、班次、班别、炉号；未勾选的条件传空
+                ArrayList param = new ArrayList();
+                param.Add("frmCCM_Data.select");
+                param.Add(ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd"));
+                param.Add(ultraDateTimeEditor2.DateTime.AddDays(1).ToString("yyyy-MM-dd"));
+                param.Add(cbPos.Checked ? Convert.ToString(cbbPos.Value) : "");
+                param.Add(cbSteel.Checked ? cbbSteel.Text.Trim() : "");
+                param.Add(cbBC.Checked ? Convert.ToString(cbbBC.Value) : "");
+                param.Add(cbBB.Checked ? Convert.ToString(cbbBB.Value) : "");
+                param.Add(cbHeatno.Checked ? txtHeatno.Text.Trim() : "");
+
+                string errMsg = "";
+                CommonClientToServer comm = new CommonClientToServer();
+                comm.ob = ob;
+                DataSet ds = comm.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", param, ref errMsg);
+                if (errMsg != "" || ds == null || ds.Tables.Count == 0)
+                {
+                    MessageBox.Show("查询失败！" + errMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                dataTable1.Rows.Clear();
+                foreach (DataRow row in ds.Tables[0].Rows)
+                {
+                    DataRow dr = dataTable1.NewRow();
+                    foreach (DataColumn dc in ds.Tables[0].Columns)
+                    {
+                        if (dataTable1.Columns.Contains(dc.ColumnName))
+                            dr[dc.ColumnName] = row[dc];
+                    }
+                    // 班组、班别由班次代码拆出
+                    dr["BZ"] = getBZ(row["SHIFTCODE"].ToString());
+                    dr["BB"] = getBB(row["SHIFTCODE"].ToString());
+                    dataTable1.Rows.Add(dr);
+                }
+                dataTable1.AcceptChanges();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("查询错误," + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 设置按钮Enable.
+        /// </summary>
+        /// <param name="bEnabled">Enabled</param>
+        private void proc_setButtonEnable(bool bEnabled)
+        {
+
+        }
 
         private void uCkEditorForFilter_CheckedChanged(object sender, EventArgs e)
         {

@@ -134,6 +134,13 @@ namespace Infragistics.Win.UltraWinGrid
             return DisplayLayout.Bands[0].Columns[view.Columns[index].DataPropertyName];
         }
 
+        /// <summary>Leaves the active cell; the active row stays.</summary>
+        internal void DeactivateCell()
+        {
+            view.EndEdit();
+            view.CurrentCell = null;
+        }
+
         /// <summary>Ends the edit in progress, so the bound row holds the value typed.</summary>
         public void UpdateData()
         {
@@ -269,14 +276,16 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             UltraGridBand band = DisplayLayout.Bands[0];
             List<UltraGridColumn> order = band.OrderedColumns();
-            foreach (DataGridViewColumn vc in view.Columns)
+            // Placed in their order, one after another: a column moved later shifts only those after it.
+            int position = 0;
+            foreach (DataGridViewColumn vc in view.Columns.Cast<DataGridViewColumn>().OrderBy(c => order.FindIndex(k => string.Equals(k.Key, c.DataPropertyName, StringComparison.OrdinalIgnoreCase))).ToList())
             {
                 UltraGridColumn col = band.Columns.Exists(vc.DataPropertyName) ? band.Columns[vc.DataPropertyName] : null;
                 if (col == null)
                     continue;
                 vc.HeaderText = col.Header.Caption;
                 vc.Visible = col.IsShown;
-                vc.DisplayIndex = Math.Min(Math.Max(order.IndexOf(col), 0), view.Columns.Count - 1);
+                vc.DisplayIndex = position++;
             }
         }
 
@@ -619,6 +628,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal DataRow DataRow { get; }
+        internal UltraGrid Grid { get { return grid; } }
         internal UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public CellsCollection Cells { get; }
         public Appearance Appearance { get; set; } = new Appearance();
@@ -707,6 +717,21 @@ namespace Infragistics.Win.UltraWinGrid
                 return Row.cellActivations.TryGetValue(Column.Key, out a) ? a : Activation.AllowEdit;
             }
             set { Row.cellActivations[Column.Key] = value; }
+        }
+
+        /// <summary>Whether this is the grid's active cell; false leaves it.</summary>
+        public bool Activated
+        {
+            get
+            {
+                UltraGridCell active = Row.Grid.ActiveCell;
+                return active != null && active.Row == Row && active.Column == Column;
+            }
+            set
+            {
+                if (!value && Activated)
+                    Row.Grid.DeactivateCell();
+            }
         }
 
         /// <summary>The most restrictive of the column's, the row's and the cell's activation.</summary>

@@ -204,6 +204,136 @@ namespace Core.IxvoZa.Server
             ["reportScm_Standard_Chem.Select"] =
                 @"select t1.STEEL STEELNAME, t1.ELENAME, t1.STDMIN, t1.STDMAX
                   from SCM_STANDARD_CHEM t1 where {0} order by t1.STEEL, t1.ELENAME",
+
+            // reportOneOrTwoCCMData: the caster records of the heats in a date range (@p1 the first day,
+            // @p2 the day after the last), filtered when not empty by the caster (@p3 "1" = station 01,
+            // "2" = 02), steel (@p4), team (@p5, first shift code digit), crew (@p6, second digit) and
+            // heat number (@p7, its start); the tundish measurements of a heat (up to six, by time) as
+            // TIME_n/TP_n and the strands' speeds SnPEED_1/SnPEED_2. A heat whose CAST_ID is 1 shows
+            // its MOULDNO less one, as its save stores the number shown plus one.
+            ["frmCCM_Data.select"] =
+                @"select t.HEATNO, t.PLANSTEEL, t.SHIFTCODE, t.STATIONCODE, to_char(t.OPTDATE, 'yyyy-mm-dd') OPTDISP,
+                         case when t.CAST_ID = '1' then t.MOULDNO - 1 else t.MOULDNO end MOULDNO,
+                         substr(t.BALESTARTTIME, 12, 8) BALESTARTTIME, substr(t.BALEENDTIME, 12, 8) BALEENDTIME,
+                         substr(t.BALEPFTIME, 12, 8) BALEPFTIME, substr(t.BALELEAVETIME, 12, 8) BALELEAVETIME,
+                         substr(t.MWRASTARPTIME, 12, 8) MWRASTARPTIME, t.PFBALETEMPT, t.JGWGT, t.LMLTEMPT, t.OVERHEAT, t.POTNO,
+                         t.PLAN_LINES, t.LEN_1, t.LEN_2, t.BALEFLOWFLAG, t.MOULDSTOVENUM, t.CRYSTALLIZERTIMES1, t.CRYSTALLIZERTIMES2,
+                         t.RKL, t.PCL, t.PCBL, t.LJPCL,
+                         t.OPTPERSONNEL, t.MEMO, t.WATERMETERNO, t.COVERINGSLAG, t.ARPRE_S1, t.ARPRE_S2,
+                         t.UPWATERPRE_S1, t.UPWATERPRE_S2, t.WATERCHAGE_S1, t.WATERCHAGE_S2, t.LIQFLUCT_S1,
+                         t.LIQFLUCT_S2, t.CLOSESTEEL, t.STEELSTICK_S1, t.STEELSTICK_S2, t.BIASFLOW_S1,
+                         t.BIASFLOW_S2, t.BALEISDOWN, t.RHYTHMFAST, t.TEMPT_HIGH, t.TEMPT_LOW, t.NOTICE_S1,
+                         t.NOTICE_S2, t.JJQSLKN_S1, t.JJQSLKW_S1, t.JJQSLZZ_S1, t.JJQSLZY_S1, t.JJQSWCKN_S1,
+                         t.JJQSWCKW_S1, t.JJQSWCZZ_S1, t.JJQSWCZY_S1, t.JJQSLKN_S2, t.JJQSLKW_S2, t.JJQSLZZ_S2,
+                         t.JJQSLZY_S2, t.JJQSWCKN_S2, t.JJQSWCKW_S2, t.JJQSWCZZ_S2, t.JJQSWCZY_S2,
+                         t.BILLETCONDITION, t.MIDWGT_MIN, t.BILLETSECTION, t.BILLETSECTION2,
+                         t.CRYSTALLIZERTIMES6, t.PFBALEWGT, t.BALELEAVEWGT, t.WIDTH_S1, t.WIDTH_S2, t.ISADDTOP,
+                         t.TEMPT_MAX, t.TEMPT_MIN, t.LASU_MAX, t.LASU_MIN, t.LASU2_MAX, t.LASU2_MIN,
+                         t.CRYSTALLIZERID, t.CRYSTALLIZERID2, t.CRYSTALLIZERID3, t.CRYSTALLIZERID4, t.CAST_ID,
+                         t.S1_JJQ_WGT, t.S2_JJQ_WGT, t.S1_LD_WGT, t.S2_LD_WGT, t.TUNDISH1_RESIDUEWGT,
+                         t.TUNDISH2_RESIDUEWGT, t.TG_FAC, t.SK_FAC, t.JCDJ, t.MWRAPTNO, t.S1_ALERT, t.S2_ALERT,
+                         t.RESIDUETHICKNESS, m.TIME_1, m.TP_1, m.S1PEED_1, m.S1PEED_2, m.TIME_2, m.TP_2,
+                         m.S2PEED_1, m.S2PEED_2, m.TIME_3, m.TP_3, m.S3PEED_1, m.S3PEED_2, m.TIME_4, m.TP_4,
+                         m.S4PEED_1, m.S4PEED_2, m.TIME_5, m.TP_5, m.S5PEED_1, m.S5PEED_2, m.TIME_6, m.TP_6,
+                         m.S6PEED_1, m.S6PEED_2
+                    from STL_CCM_OPTINFO t
+                    left join (select HEATNO,
+                           max(case when RN = 1 then substr(TEMPTTIME, 12, 5) end) TIME_1, max(case when RN = 1 then TEMPT end) TP_1,
+                           max(case when RN = 1 then SPEED_S1 end) S1PEED_1, max(case when RN = 1 then SPEED_S2 end) S1PEED_2,
+                           max(case when RN = 2 then substr(TEMPTTIME, 12, 5) end) TIME_2, max(case when RN = 2 then TEMPT end) TP_2,
+                           max(case when RN = 2 then SPEED_S1 end) S2PEED_1, max(case when RN = 2 then SPEED_S2 end) S2PEED_2,
+                           max(case when RN = 3 then substr(TEMPTTIME, 12, 5) end) TIME_3, max(case when RN = 3 then TEMPT end) TP_3,
+                           max(case when RN = 3 then SPEED_S1 end) S3PEED_1, max(case when RN = 3 then SPEED_S2 end) S3PEED_2,
+                           max(case when RN = 4 then substr(TEMPTTIME, 12, 5) end) TIME_4, max(case when RN = 4 then TEMPT end) TP_4,
+                           max(case when RN = 4 then SPEED_S1 end) S4PEED_1, max(case when RN = 4 then SPEED_S2 end) S4PEED_2,
+                           max(case when RN = 5 then substr(TEMPTTIME, 12, 5) end) TIME_5, max(case when RN = 5 then TEMPT end) TP_5,
+                           max(case when RN = 5 then SPEED_S1 end) S5PEED_1, max(case when RN = 5 then SPEED_S2 end) S5PEED_2,
+                           max(case when RN = 6 then substr(TEMPTTIME, 12, 5) end) TIME_6, max(case when RN = 6 then TEMPT end) TP_6,
+                           max(case when RN = 6 then SPEED_S1 end) S6PEED_1, max(case when RN = 6 then SPEED_S2 end) S6PEED_2
+                            from (select a.*, row_number() over (partition by HEATNO order by TEMPTTIME) RN from STL_CCM_TEMPT a) b
+                           group by HEATNO) m on m.HEATNO = t.HEATNO
+                   where t.OPTDATE >= to_date(@p1, 'yyyy-mm-dd') and t.OPTDATE < to_date(@p2, 'yyyy-mm-dd')
+                     and (@p3 = '' or t.STATIONCODE = '0' || @p3) and (@p4 = '' or t.PLANSTEEL = @p4)
+                     and (@p5 = '' or substr(t.SHIFTCODE, 1, 1) = @p5) and (@p6 = '' or substr(t.SHIFTCODE, 2, 1) = @p6)
+                     and (@p7 = '' or t.HEATNO like @p7 || '%')
+                   order by t.OPTDATE, t.HEATNO",
+
+            // reportOneOrTwoCCMData Save: does the heat have a caster record (@p1 the heat number).
+            ["frmCCM_Query.select"] =
+                @"select HEATNO from STL_CCM_OPTINFO where HEATNO = @p1",
+
+            // reportOneOrTwoCCMData Save: the 76 values of its edited row (@p1..@p76, empty = null)
+            // into the heat's record (@p77 the heat number); Update2 adds the record where none is.
+            ["frmCCM_Update.select"] =
+                @"update STL_CCM_OPTINFO
+                     set OPTPERSONNEL = nullif(@p1, ''), MEMO = nullif(@p2, ''), WATERMETERNO = nullif(@p3, ''),
+                         COVERINGSLAG = nullif(@p4, ''), ARPRE_S1 = nullif(@p5, ''), ARPRE_S2 = nullif(@p6, ''),
+                         UPWATERPRE_S1 = nullif(@p7, ''), UPWATERPRE_S2 = nullif(@p8, ''),
+                         WATERCHAGE_S1 = nullif(@p9, ''), WATERCHAGE_S2 = nullif(@p10, ''),
+                         LIQFLUCT_S1 = nullif(@p11, ''), LIQFLUCT_S2 = nullif(@p12, ''),
+                         CLOSESTEEL = nullif(@p13, ''), STEELSTICK_S1 = nullif(@p14, ''),
+                         STEELSTICK_S2 = nullif(@p15, ''), BIASFLOW_S1 = nullif(@p16, ''),
+                         BIASFLOW_S2 = nullif(@p17, ''), BALEISDOWN = nullif(@p18, ''),
+                         RHYTHMFAST = nullif(@p19, ''), TEMPT_HIGH = nullif(@p20, ''),
+                         TEMPT_LOW = nullif(@p21, ''), NOTICE_S1 = nullif(@p22, ''),
+                         NOTICE_S2 = nullif(@p23, ''), JJQSLKN_S1 = nullif(@p24, ''),
+                         JJQSLKW_S1 = nullif(@p25, ''), JJQSLZZ_S1 = nullif(@p26, ''),
+                         JJQSLZY_S1 = nullif(@p27, ''), JJQSWCKN_S1 = nullif(@p28, ''),
+                         JJQSWCKW_S1 = nullif(@p29, ''), JJQSWCZZ_S1 = nullif(@p30, ''),
+                         JJQSWCZY_S1 = nullif(@p31, ''), JJQSLKN_S2 = nullif(@p32, ''),
+                         JJQSLKW_S2 = nullif(@p33, ''), JJQSLZZ_S2 = nullif(@p34, ''),
+                         JJQSLZY_S2 = nullif(@p35, ''), JJQSWCKN_S2 = nullif(@p36, ''),
+                         JJQSWCKW_S2 = nullif(@p37, ''), JJQSWCZZ_S2 = nullif(@p38, ''),
+                         JJQSWCZY_S2 = nullif(@p39, ''), BILLETCONDITION = nullif(@p40, ''),
+                         MIDWGT_MIN = nullif(@p41, ''), BILLETSECTION = nullif(@p42, ''),
+                         BILLETSECTION2 = nullif(@p43, ''), CRYSTALLIZERTIMES6 = nullif(@p44, ''),
+                         PFBALEWGT = nullif(@p45, '')::numeric, BALELEAVEWGT = nullif(@p46, '')::numeric,
+                         WIDTH_S1 = nullif(@p47, ''), WIDTH_S2 = nullif(@p48, ''), ISADDTOP = nullif(@p49, ''),
+                         TEMPT_MAX = nullif(@p50, ''), TEMPT_MIN = nullif(@p51, ''), LASU_MAX = nullif(@p52, ''),
+                         LASU_MIN = nullif(@p53, ''), SHIFTCODE = nullif(@p54, ''), PLANSTEEL = nullif(@p55, ''),
+                         LASU2_MAX = nullif(@p56, ''), LASU2_MIN = nullif(@p57, ''),
+                         CRYSTALLIZERID = nullif(@p58, ''), CRYSTALLIZERID2 = nullif(@p59, ''),
+                         CRYSTALLIZERID3 = nullif(@p60, ''), CRYSTALLIZERID4 = nullif(@p61, ''),
+                         MOULDNO = nullif(@p62, '')::numeric, CAST_ID = nullif(@p63, ''),
+                         S1_JJQ_WGT = nullif(@p64, ''), S2_JJQ_WGT = nullif(@p65, ''),
+                         S1_LD_WGT = nullif(@p66, ''), S2_LD_WGT = nullif(@p67, ''),
+                         TUNDISH1_RESIDUEWGT = nullif(@p68, ''), TUNDISH2_RESIDUEWGT = nullif(@p69, ''),
+                         TG_FAC = nullif(@p70, ''), SK_FAC = nullif(@p71, ''), JCDJ = nullif(@p72, ''),
+                         MWRAPTNO = nullif(@p73, ''), S1_ALERT = nullif(@p74, ''), S2_ALERT = nullif(@p75, ''),
+                         RESIDUETHICKNESS = nullif(@p76, '')::numeric
+                   where HEATNO = @p77",
+            ["frmCCM_Update2.select"] =
+                @"insert into STL_CCM_OPTINFO (OPTPERSONNEL, MEMO, WATERMETERNO, COVERINGSLAG, ARPRE_S1, ARPRE_S2, UPWATERPRE_S1,
+                         UPWATERPRE_S2, WATERCHAGE_S1, WATERCHAGE_S2, LIQFLUCT_S1, LIQFLUCT_S2, CLOSESTEEL,
+                         STEELSTICK_S1, STEELSTICK_S2, BIASFLOW_S1, BIASFLOW_S2, BALEISDOWN, RHYTHMFAST,
+                         TEMPT_HIGH, TEMPT_LOW, NOTICE_S1, NOTICE_S2, JJQSLKN_S1, JJQSLKW_S1, JJQSLZZ_S1,
+                         JJQSLZY_S1, JJQSWCKN_S1, JJQSWCKW_S1, JJQSWCZZ_S1, JJQSWCZY_S1, JJQSLKN_S2, JJQSLKW_S2,
+                         JJQSLZZ_S2, JJQSLZY_S2, JJQSWCKN_S2, JJQSWCKW_S2, JJQSWCZZ_S2, JJQSWCZY_S2,
+                         BILLETCONDITION, MIDWGT_MIN, BILLETSECTION, BILLETSECTION2, CRYSTALLIZERTIMES6,
+                         PFBALEWGT, BALELEAVEWGT, WIDTH_S1, WIDTH_S2, ISADDTOP, TEMPT_MAX, TEMPT_MIN, LASU_MAX,
+                         LASU_MIN, SHIFTCODE, PLANSTEEL, LASU2_MAX, LASU2_MIN, CRYSTALLIZERID, CRYSTALLIZERID2,
+                         CRYSTALLIZERID3, CRYSTALLIZERID4, MOULDNO, CAST_ID, S1_JJQ_WGT, S2_JJQ_WGT, S1_LD_WGT,
+                         S2_LD_WGT, TUNDISH1_RESIDUEWGT, TUNDISH2_RESIDUEWGT, TG_FAC, SK_FAC, JCDJ, MWRAPTNO,
+                         S1_ALERT, S2_ALERT, RESIDUETHICKNESS, HEATNO)
+                  values (nullif(@p1, ''), nullif(@p2, ''), nullif(@p3, ''), nullif(@p4, ''), nullif(@p5, ''),
+                          nullif(@p6, ''), nullif(@p7, ''), nullif(@p8, ''), nullif(@p9, ''), nullif(@p10, ''),
+                          nullif(@p11, ''), nullif(@p12, ''), nullif(@p13, ''), nullif(@p14, ''),
+                          nullif(@p15, ''), nullif(@p16, ''), nullif(@p17, ''), nullif(@p18, ''),
+                          nullif(@p19, ''), nullif(@p20, ''), nullif(@p21, ''), nullif(@p22, ''),
+                          nullif(@p23, ''), nullif(@p24, ''), nullif(@p25, ''), nullif(@p26, ''),
+                          nullif(@p27, ''), nullif(@p28, ''), nullif(@p29, ''), nullif(@p30, ''),
+                          nullif(@p31, ''), nullif(@p32, ''), nullif(@p33, ''), nullif(@p34, ''),
+                          nullif(@p35, ''), nullif(@p36, ''), nullif(@p37, ''), nullif(@p38, ''),
+                          nullif(@p39, ''), nullif(@p40, ''), nullif(@p41, ''), nullif(@p42, ''),
+                          nullif(@p43, ''), nullif(@p44, ''), nullif(@p45, '')::numeric,
+                          nullif(@p46, '')::numeric, nullif(@p47, ''), nullif(@p48, ''), nullif(@p49, ''),
+                          nullif(@p50, ''), nullif(@p51, ''), nullif(@p52, ''), nullif(@p53, ''),
+                          nullif(@p54, ''), nullif(@p55, ''), nullif(@p56, ''), nullif(@p57, ''),
+                          nullif(@p58, ''), nullif(@p59, ''), nullif(@p60, ''), nullif(@p61, ''),
+                          nullif(@p62, '')::numeric, nullif(@p63, ''), nullif(@p64, ''), nullif(@p65, ''),
+                          nullif(@p66, ''), nullif(@p67, ''), nullif(@p68, ''), nullif(@p69, ''),
+                          nullif(@p70, ''), nullif(@p71, ''), nullif(@p72, ''), nullif(@p73, ''),
+                          nullif(@p74, ''), nullif(@p75, ''), nullif(@p76, '')::numeric, @p77)",
         };
 
         internal static string Text(string name)
