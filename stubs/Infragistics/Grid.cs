@@ -266,7 +266,8 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             List<SummarySettings> summaries = DisplayLayout.Bands[0].Summaries.ToList();
             footer.Visible = summaries.Count > 0;
-            footer.Text = string.Join("   ", summaries.Select(x => x.SummaryText));
+            footer.Text = string.Join("   ", summaries.GroupBy(x => x.SourceColumn)
+                .Select(g => g.Key.Header.Caption + ": " + string.Join(" ", g.Select(x => x.SummaryText.Trim()))));
         }
 
         /// <summary>Shows the band's captions, hidden columns and order in the hosted view.</summary>

@@ -23,7 +23,7 @@ namespace Shell
         {
             Text = "报表";
             IsMdiContainer = true;
-            Size = new System.Drawing.Size(1200, 760);
+            Bounds = Screen.PrimaryScreen.WorkingArea;
             WindowState = FormWindowState.Maximized;
 
             ToolStrip toolbar = new ToolStrip();
