@@ -258,6 +258,12 @@ create table job_chemelement (
 );
 create table "j#job_chemelement" (like job_chemelement);
 
+-- CAS treatments of the heats (report_BOF_Target's GeneralSqlText joins them by heat).
+create table job_cas_optinfo (
+  heatno            varchar(10)
+);
+create table "j#job_cas_optinfo" (like job_cas_optinfo);
+
 -- Converter samplings (lance heights GUNAHIGH/GUNBHIGH, converter angle BOFANGLE).
 create table job_bof_sampling (
   heatno            varchar(10),
@@ -275,7 +281,8 @@ create table job_bof_additives (
   jmwgt             numeric
 );
 create table "j#job_bof_additives" (like job_bof_additives);
--- Converter (转炉) heats: one row per heat; stationcode "C1"/"C2" (converter number second),
+
+-- Converter (转炉) heats: one row per heat; stationcode (the converter number is its second character),
 -- shiftcode 班次 (1 白 2 中 3 夜) then 班别 (1 甲 .. 4 丁); b2time..b5time re-blow seconds; the
 -- charge (hot metal ironpotwgt, returned hot metal, pig iron, scrap, alloy, t), the steel tapped
 -- (t) and the heat's work time (min).
