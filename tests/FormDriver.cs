@@ -21,6 +21,19 @@ namespace Core.IxvoZa.Client.Report.Tests
             throw new MissingFieldException(form.GetType().Name, field);
         }
 
+        /// <summary>Creates the form with the operator object the shell hands it, shows it where
+        /// its Load handler matters, and sets the query's date editors.</summary>
+        public static T OpenForm<T>(DateTime from, DateTime to, bool show = false,
+            string fromEditor = "ultraDateTimeEditor1", string toEditor = "ultraDateTimeEditor2") where T : CoreFS.CA06.FrmBase, new()
+        {
+            T form = new T { ob = new CoreFS.CA06.OpeBase() };
+            if (show)
+                form.Show();
+            Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, fromEditor).DateTime = from;
+            Get<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(form, toEditor).DateTime = to;
+            return form;
+        }
+
         /// <summary>Runs the action; every dialog it opens is handed to answer, which closes it.
         /// Returns the texts of the message boxes shown.</summary>
         public static List<string> Answering(Action action, Action<Form> answer)

@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportAutoConductTests
     {
-        static reportAutoConduct Open(DateTime from, DateTime to)
-        {
-            reportAutoConduct form = new reportAutoConduct { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportAutoConduct Open(DateTime from, DateTime to) => OpenForm<reportAutoConduct>(from, to);
 
         // 甲, 乙, 丙, 丁 and all crews: heats, drained heats, self-opening rate.
         static string[] Cells(UltraGrid grid, int id)

@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportBOF_DailyTests
     {
-        static reportBOF_Daily Open(DateTime from, DateTime to)
-        {
-            reportBOF_Daily form = new reportBOF_Daily { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportBOF_Daily Open(DateTime from, DateTime to) => OpenForm<reportBOF_Daily>(from, to);
 
         static reportBOF_Daily Queried()
         {

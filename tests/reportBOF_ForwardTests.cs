@@ -13,14 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportBOF_ForwardTests
     {
-        static reportBOF_Forward Open(DateTime from, DateTime to)
-        {
-            reportBOF_Forward form = new reportBOF_Forward { ob = new CoreFS.CA06.OpeBase() };
-            form.Show();
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportBOF_Forward Open(DateTime from, DateTime to) => OpenForm<reportBOF_Forward>(from, to, true);
 
         [TestMethod]
         public void Query_ShowsBothConvertersHeatsWithHotMetalAndMnRecovery()

@@ -13,14 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportBOF_TappingTests
     {
-        static reportBOF_Tapping Open(DateTime from, DateTime to)
-        {
-            reportBOF_Tapping form = new reportBOF_Tapping { ob = new CoreFS.CA06.OpeBase() };
-            form.Show();
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportBOF_Tapping Open(DateTime from, DateTime to) => OpenForm<reportBOF_Tapping>(from, to, true);
 
         [TestMethod]
         public void Query_ShowsBothConvertersHeatsWithEndPointAndReblowTime()

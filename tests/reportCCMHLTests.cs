@@ -14,13 +14,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportCCMHLTests
     {
-        static reportCCMHL Open(DateTime from, DateTime to)
-        {
-            reportCCMHL form = new reportCCMHL { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "dtpBegin").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "dtpEnd").DateTime = to;
-            return form;
-        }
+        static reportCCMHL Open(DateTime from, DateTime to) => OpenForm<reportCCMHL>(from, to, false, "dtpBegin", "dtpEnd");
 
         static string Line(UltraGridRow row)
         {

@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportCCM_AddNTests
     {
-        static reportCCM_AddN Open(DateTime from, DateTime to)
-        {
-            reportCCM_AddN form = new reportCCM_AddN { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportCCM_AddN Open(DateTime from, DateTime to) => OpenForm<reportCCM_AddN>(from, to);
 
         static string[] Cells(UltraGrid grid, string caster)
         {

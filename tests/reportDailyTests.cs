@@ -15,13 +15,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportDailyTests
     {
-        static reportDaily Open(DateTime from, DateTime to)
-        {
-            reportDaily form = new reportDaily { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportDaily Open(DateTime from, DateTime to) => OpenForm<reportDaily>(from, to);
 
         /// <summary>The report row with the ID, its cells 当期_1, 月累_1, ... 当期_5, 月累_5.</summary>
         static string[] Row(reportDaily form, string id)

@@ -15,14 +15,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportJCZXTests
     {
-        static reportJCZX Open(DateTime from, DateTime to)
-        {
-            reportJCZX form = new reportJCZX { ob = new CoreFS.CA06.OpeBase() };
-            form.Show();
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportJCZX Open(DateTime from, DateTime to) => OpenForm<reportJCZX>(from, to, true);
 
         static reportJCZX Queried()
         {

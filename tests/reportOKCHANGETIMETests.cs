@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportOKCHANGETIMETests
     {
-        static reportOKCHANGETIME Open(DateTime from, DateTime to)
-        {
-            reportOKCHANGETIME form = new reportOKCHANGETIME { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportOKCHANGETIME Open(DateTime from, DateTime to) => OpenForm<reportOKCHANGETIME>(from, to);
 
         static string[] Cells(UltraGrid grid, string caster)
         {

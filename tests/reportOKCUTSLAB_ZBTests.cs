@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportOKCUTSLAB_ZBTests
     {
-        static reportOKCUTSLAB_ZB Open(DateTime from, DateTime to)
-        {
-            reportOKCUTSLAB_ZB form = new reportOKCUTSLAB_ZB { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportOKCUTSLAB_ZB Open(DateTime from, DateTime to) => OpenForm<reportOKCUTSLAB_ZB>(from, to);
 
         static string[] Counts(UltraGrid grid, string name)
         {

@@ -13,13 +13,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportOKLOWERDATETests
     {
-        static reportOKLOWERDATE Open(DateTime from, DateTime to)
-        {
-            reportOKLOWERDATE form = new reportOKLOWERDATE { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportOKLOWERDATE Open(DateTime from, DateTime to) => OpenForm<reportOKLOWERDATE>(from, to);
 
         static UltraGridRow Row(UltraGrid grid, string flow)
         {

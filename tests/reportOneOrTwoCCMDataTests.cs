@@ -18,14 +18,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     {
         /// <summary>The form as the shell shows it (its Load sets the defaults and hides all but the
         /// key columns), with the date range set.</summary>
-        static reportOneOrTwoCCMData Open(DateTime from, DateTime to)
-        {
-            reportOneOrTwoCCMData form = new reportOneOrTwoCCMData { ob = new CoreFS.CA06.OpeBase() };
-            form.Show();
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportOneOrTwoCCMData Open(DateTime from, DateTime to) => OpenForm<reportOneOrTwoCCMData>(from, to, true);
 
         static UltraGrid Grid(reportOneOrTwoCCMData form)
         {

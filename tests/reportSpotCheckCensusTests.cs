@@ -14,13 +14,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportSpotCheckCensusTests
     {
-        static reportSpotCheckCensus Open(DateTime from, DateTime to)
-        {
-            reportSpotCheckCensus form = new reportSpotCheckCensus { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
-            return form;
-        }
+        static reportSpotCheckCensus Open(DateTime from, DateTime to) => OpenForm<reportSpotCheckCensus>(from, to);
 
         static string[] Cells(UltraGrid grid, string flow, params string[] columns)
         {

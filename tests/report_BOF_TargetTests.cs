@@ -16,9 +16,7 @@ namespace Core.IxvoZa.Client.Report.Tests
     {
         static report_BOF_Target Open(DateTime from, DateTime to)
         {
-            report_BOF_Target form = new report_BOF_Target { ob = new CoreFS.CA06.OpeBase() };
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = from;
-            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = to;
+            report_BOF_Target form = OpenForm<report_BOF_Target>(from, to);
             Get<CheckBox>(form, "cbPos").Checked = true;
             Get<ComboBox>(form, "cbbPos").SelectedIndex = 0;
             return form;
