@@ -1,7 +1,9 @@
 // Stand-in for Infragistics.Win.UltraWinEditors: the editors are WinForms controls that keep the
 // Infragistics members the report forms set and read.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -43,12 +45,6 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { }
     }
-}
-
-namespace Infragistics.Win.UltraWinEditors
-{
-    using System.Collections.Generic;
-    using System.Drawing;
 
     public class UltraCheckEditor : CheckBox, ISupportInitialize
     {

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum SummaryPosition { Default, Left, Center, Right, UseSummaryPositionColumn }
     [Flags] public enum SummaryDisplayAreas { Default = 0, None = 1, Top = 2, Bottom = 4, GroupByRowsFooter = 8, InGroupByRows = 16 }
     public enum PerformAutoSizeType { None, VisibleRows, AllRowsInBand }
-    public enum FilterComparisionOperator { Equals, Like }
+    internal enum FilterComparisionOperator { Equals, Like }
     public enum RowLayoutColumnInfoContext { Column, Group }
     public enum MergedCellStyle { Default, Never, Always, OnlyWhenSorted }
     public enum ColumnStyle { Default, Edit, CheckBox, DropDown, DropDownList }
@@ -38,15 +38,12 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>A named row layout the designer stores with the band.</summary>
     public class RowLayout
     {
-        public RowLayout(string key) { Key = key; }
-        public string Key { get; }
+        public RowLayout(string key) { }
         public List<RowLayoutColumnInfo> ColumnInfos { get; } = new List<RowLayoutColumnInfo>();
         public RowLayoutStyle RowLayoutStyle { get; set; }
     }
 
     public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
-
-    public delegate void DoubleClickCellEventHandler(object sender, DoubleClickCellEventArgs e);
 
     public class DoubleClickCellEventArgs : EventArgs
     {
@@ -87,8 +84,6 @@ namespace Infragistics.Win.UltraWinGrid
                 if (e.RowIndex < 0)
                     return;
                 DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(RowAt(e.RowIndex)));
-                if (e.ColumnIndex >= 0)
-                    DoubleClickCell?.Invoke(this, new DoubleClickCellEventArgs(RowAt(e.RowIndex).Cells[ColumnAt(e.ColumnIndex).Key]));
             };
             filterBar = new FilterBar(this);
             Controls.Add(view);
@@ -97,7 +92,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public event DoubleClickRowEventHandler DoubleClickRow;
-        public event DoubleClickCellEventHandler DoubleClickCell;
 
         UltraGridRow activeRow;
 
@@ -636,7 +630,6 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The appearance of all the row's cells.</summary>
         public Appearance CellAppearance { get; set; } = new Appearance();
         public Activation Activation { get; set; }
-        public object ListObject { get { return DataRow; } }
 
         /// <summary>The row's position among the grid's rows.</summary>
         public int Index { get { return grid.Rows.ToList().IndexOf(this); } }
@@ -816,7 +809,7 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public class ColumnFilter
+    internal class ColumnFilter
     {
         readonly UltraGridBand band;
 
@@ -832,7 +825,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Changed() { band.Layout?.Grid.ApplyFilters(); }
     }
 
-    public class FilterConditionsCollection : List<KeyValuePair<FilterComparisionOperator, object>>
+    internal class FilterConditionsCollection : List<KeyValuePair<FilterComparisionOperator, object>>
     {
         readonly ColumnFilter filter;
 
@@ -852,7 +845,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal ColumnFiltersCollection(UltraGridBand band) { this.band = band; }
 
-        public ColumnFilter this[string key]
+        internal ColumnFilter this[string key]
         {
             get
             {

@@ -49,7 +49,7 @@ namespace Infragistics.Win
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
 
         /// <summary>The text shown for a value: its item's text, else the value itself.</summary>
-        public string TextOf(object value)
+        internal string TextOf(object value)
         {
             ValueListItem item = ValueListItems.Find(i => Equals(Convert.ToString(i.DataValue), Convert.ToString(value)));
             return item != null ? item.ToString() : Convert.ToString(value);

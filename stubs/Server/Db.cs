@@ -96,7 +96,7 @@ namespace Core.IxvoZa.Server
             foreach (Match m in subquery.Matches(sql).Cast<Match>().Reverse())
             {
                 int close = Scan(sql, m.Index + m.Length, ')');
-                if (close > 0 && sql.Substring(0, m.Index).Split('\'').Length % 2 == 1 && !aliasNext.IsMatch(sql, close + 1))
+                if (close > 0 && Outside(sql, m.Index) && !aliasNext.IsMatch(sql, close + 1))
                     sql = sql.Insert(close + 1, " subquery" + m.Index);
             }
             return sql;
@@ -108,9 +108,8 @@ namespace Core.IxvoZa.Server
         /// col; null when a column is in none or in more than one.</summary>
         static string SplitAlias(NpgsqlConnection conn, string sql, string alias)
         {
-            Func<int, bool> outside = i => sql.Substring(0, i).Split('\'').Length % 2 == 1;
             List<Match> decls = Regex.Matches(sql, @"(?<![\w"".])" + Regex.Escape(alias) + @"\b(?!\s*\.)", RegexOptions.IgnoreCase)
-                .Cast<Match>().Where(m => outside(m.Index)).ToList();
+                .Cast<Match>().Where(m => Outside(sql, m.Index)).ToList();
             List<HashSet<string>> columns = new List<HashSet<string>>();
             SortedDictionary<int, Tuple<int, string>> edits = new SortedDictionary<int, Tuple<int, string>>();
             for (int k = 0; k < decls.Count; k++)
@@ -119,7 +118,7 @@ namespace Core.IxvoZa.Server
                 if (before.EndsWith(")"))
                 {
                     int open = before.Length - 1;
-                    while (open >= 0 && !(before[open] == '(' && outside(open) && Scan(before, open + 1, ')') == before.Length - 1))
+                    while (open >= 0 && !(before[open] == '(' && Outside(sql, open) && Scan(before, open + 1, ')') == before.Length - 1))
                         open--;
                     source = before.Substring(open);
                 }
@@ -133,7 +132,7 @@ namespace Core.IxvoZa.Server
             }
             foreach (Match m in Regex.Matches(sql, @"(?<![\w""])" + Regex.Escape(alias) + @"(?=\s*\.\s*(\w+))", RegexOptions.IgnoreCase))
             {
-                if (!outside(m.Index))
+                if (!Outside(sql, m.Index))
                     continue;
                 List<int> owners = Enumerable.Range(0, columns.Count).Where(k => columns[k].Contains(m.Groups[1].Value)).ToList();
                 if (owners.Count != 1)
@@ -155,7 +154,7 @@ namespace Core.IxvoZa.Server
             {
                 int open = m.Index + m.Length, close = Scan(sql, open, ')');
                 Match w = close < 0 ? Match.Empty : withinGroup.Match(sql, close + 1);
-                if (sql.Substring(0, m.Index).Split('\'').Length % 2 == 0 || !w.Success)
+                if (!Outside(sql, m.Index) || !w.Success)
                     continue;
                 int end = Scan(sql, w.Index + w.Length, ')');
                 string args = sql.Substring(open, close - open);
@@ -165,6 +164,12 @@ namespace Core.IxvoZa.Server
                 sql = sql.Substring(0, m.Index) + "string_agg((" + x + ")::text, " + sep + " " + order + ")" + sql.Substring(end + 1);
             }
             return sql;
+        }
+
+        /// <summary>Whether position i of the SQL is outside its string literals.</summary>
+        static bool Outside(string sql, int i)
+        {
+            return sql.Substring(0, i).Split('\'').Length % 2 == 1;
         }
 
         /// <summary>The first stop character from start on that is outside string literals and
