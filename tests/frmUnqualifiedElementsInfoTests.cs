@@ -77,6 +77,7 @@ namespace Core.IxvoZa.Client.Report.Tests
                 Assert.AreEqual(5, sheet.LastRowNum);
                 Assert.AreEqual("14A0000001", sheet.GetRow(1).GetCell(0).StringCellValue);
                 Assert.AreEqual("0.55", sheet.GetRow(1).GetCell(5).StringCellValue);
+                Assert.AreEqual("甲", sheet.GetRow(1).GetCell(33).StringCellValue);
             }
         }
 

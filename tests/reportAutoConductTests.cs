@@ -68,13 +68,13 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.DoesNotContain(header, "ID");
-                Assert.AreEqual("转炉", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.AreEqual("1#炉", sheet.GetRow(1).GetCell(1).StringCellValue);
-                Assert.AreEqual("3", sheet.GetRow(1).GetCell(2).StringCellValue);
-                Assert.AreEqual("66.67%", sheet.GetRow(1).GetCell(4).StringCellValue);
-                Assert.AreEqual("57.14%", sheet.GetRow(16).GetCell(header.Count - 1).StringCellValue);
+                Assert.AreEqual("转炉", sheet.GetRow(2).GetCell(0).StringCellValue);
+                Assert.AreEqual("1#炉", sheet.GetRow(2).GetCell(1).StringCellValue);
+                Assert.AreEqual("3", sheet.GetRow(2).GetCell(2).StringCellValue);
+                Assert.AreEqual("66.67%", sheet.GetRow(2).GetCell(4).StringCellValue);
+                Assert.AreEqual("57.14%", sheet.GetRow(17).GetCell(header.Count - 1).StringCellValue);
             }
         }
     }

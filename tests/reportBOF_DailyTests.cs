@@ -82,15 +82,15 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(2).Cells.Select(c => c.StringCellValue).ToList();
                 // In the row layout's order: 项目_1, 项目_2, 单位, then the totals (当日_5, 累计_5).
                 Assert.AreEqual(",,单位,当日,累计", string.Join(",", header.Take(5)));
                 CollectionAssert.DoesNotContain(header, "ID");
-                Assert.AreEqual("1#转炉", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.AreEqual("生产炉数", sheet.GetRow(1).GetCell(1).StringCellValue);
-                Assert.AreEqual("炉", sheet.GetRow(1).GetCell(2).StringCellValue);
-                Assert.AreEqual("3", sheet.GetRow(1).GetCell(4).StringCellValue);
-                Assert.AreEqual("2#转炉", sheet.GetRow(13).GetCell(0).StringCellValue);
+                Assert.AreEqual("1#转炉", sheet.GetRow(3).GetCell(0).StringCellValue);
+                Assert.AreEqual("生产炉数", sheet.GetRow(3).GetCell(1).StringCellValue);
+                Assert.AreEqual("炉", sheet.GetRow(3).GetCell(2).StringCellValue);
+                Assert.AreEqual("3", sheet.GetRow(3).GetCell(4).StringCellValue);
+                Assert.AreEqual("2#转炉", sheet.GetRow(15).GetCell(0).StringCellValue);
             }
         }
     }

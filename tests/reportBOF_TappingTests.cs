@@ -83,12 +83,12 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.IsSubsetOf(new[] { "炉号", "钢种", "C", "补吹时间" }, header);
                 CollectionAssert.DoesNotContain(header, "B2TIME");
                 int time = header.IndexOf("补吹时间");
-                Assert.AreEqual("50", sheet.GetRow(1).GetCell(time).StringCellValue);
-                Assert.AreEqual(4, sheet.LastRowNum + 1);
+                Assert.AreEqual("50", sheet.GetRow(2).GetCell(time).StringCellValue);
+                Assert.AreEqual(5, sheet.LastRowNum + 1);
             }
             form.Close();
         }

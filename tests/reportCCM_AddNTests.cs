@@ -74,12 +74,12 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 // The workshop's 当期/月累 come first (the layout puts them left of the crews).
                 CollectionAssert.AreEqual(new[] { "序号", "项目" }.Concat(Enumerable.Repeat(new[] { "当期", "月累" }, 5).SelectMany(p => p)).ToList(), header);
-                Assert.AreEqual(3, sheet.LastRowNum);
+                Assert.AreEqual(4, sheet.LastRowNum);
                 CollectionAssert.AreEqual(new[] { "1", "1#机", "2", "0", "1", "0", "1", "0", "0", "0", "0", "0" },
-                    sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList());
+                    sheet.GetRow(2).Cells.Select(c => c.StringCellValue).ToList());
             }
         }
     }

@@ -107,12 +107,12 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(2).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "", "", "单位", "当期", "月累" }, header.Take(5).ToList());
                 Assert.AreEqual(13, header.Count);
-                Assert.AreEqual(35, sheet.LastRowNum);
+                Assert.AreEqual(37, sheet.LastRowNum);
                 CollectionAssert.AreEqual(new[] { "转炉冶炼炉数", "炉", "3", "5", "1", "2" },
-                    sheet.GetRow(1).Cells.Skip(1).Take(6).Select(c => c.StringCellValue).ToList());
+                    sheet.GetRow(3).Cells.Skip(1).Take(6).Select(c => c.StringCellValue).ToList());
             }
         }
     }

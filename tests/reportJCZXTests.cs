@@ -67,10 +67,10 @@ namespace Core.IxvoZa.Client.Report.Tests
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = true;
             Assert.AreEqual(Infragistics.Win.DefaultableBoolean.True, grid2.DisplayLayout.Override.AllowRowFiltering);
             grid1.DisplayLayout.Bands[0].ColumnFilters["XX_NO"].FilterConditions.Add(FilterComparisionOperator.Like, "010");
-            CollectionAssert.AreEqual(new[] { "6060000021" }, Cells(grid1, "CHARGE_NO"));
+            Assert.AreEqual("6060000021", grid1.VisibleRows.Single().Cells["CHARGE_NO"].Text);
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = false;
             Assert.AreEqual(Infragistics.Win.DefaultableBoolean.False, grid1.DisplayLayout.Override.AllowRowFiltering);
-            Assert.AreEqual(2, grid1.Rows.Count);
+            Assert.AreEqual(2, grid1.VisibleRows.Count());
             form.Close();
         }
 

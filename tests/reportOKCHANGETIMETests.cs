@@ -48,6 +48,24 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
+        public void Query_ShowsTheColumnsInLayoutOrderUnderTheirCrews()
+        {
+            reportOKCHANGETIME form = Open(new DateTime(2005, 3, 1), new DateTime(2005, 3, 31));
+            form.Show();
+            form.ToolBar_Click(null, "Query");
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
+            DataGridView view = Get<DataGridView>(grid, "view");
+            var shown = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            CollectionAssert.AreEqual(new[] { "铸机" }.Concat(Enumerable.Range(1, 5).SelectMany(n => new[] { "TJLS" + n, "MZLS" + n, "MZL" + n })).ToList(),
+                shown.Select(c => c.DataPropertyName).ToList());
+            var boxes = grid.HeadingBoxes();
+            CollectionAssert.AreEqual(new[] { "甲班", "乙班", "丙班", "丁班", "合计" }, boxes.Select(b => b.Key).ToList());
+            Assert.AreEqual(view.GetColumnDisplayRectangle(shown[4].Index, false).Left, boxes[1].Value.Left);
+            Assert.AreEqual(view.GetColumnDisplayRectangle(shown[6].Index, false).Right - 1, boxes[1].Value.Right);
+            form.Close();
+        }
+
+        [TestMethod]
         public void Query_RefusesAStartAfterTheEnd()
         {
             reportOKCHANGETIME form = Open(new DateTime(2005, 3, 31), new DateTime(2005, 3, 1));
@@ -67,13 +85,15 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                CollectionAssert.AreEqual(new[] { "1甲班", "4乙班", "7丙班", "10丁班", "13合计" }, sheet.GetRow(0).Cells.Select(c => c.ColumnIndex + c.StringCellValue).ToList());
+                Assert.AreEqual("B1:D1", sheet.GetMergedRegion(0).FormatAsString());
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "铸机", "统计炉数", "合格炉数", "合格率" }, header.Take(4).ToList());
                 CollectionAssert.DoesNotContain(header, "类别");
-                Assert.AreEqual("1#机", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.AreEqual("75.00%", sheet.GetRow(1).GetCell(3).StringCellValue);
-                Assert.AreEqual("合计", sheet.GetRow(4).GetCell(0).StringCellValue);
-                Assert.AreEqual("66.67%", sheet.GetRow(4).GetCell(15).StringCellValue);
+                Assert.AreEqual("1#机", sheet.GetRow(2).GetCell(0).StringCellValue);
+                Assert.AreEqual("75.00%", sheet.GetRow(2).GetCell(3).StringCellValue);
+                Assert.AreEqual("合计", sheet.GetRow(5).GetCell(0).StringCellValue);
+                Assert.AreEqual("66.67%", sheet.GetRow(5).GetCell(15).StringCellValue);
             }
         }
     }

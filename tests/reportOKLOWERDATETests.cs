@@ -67,12 +67,12 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "流序", "统计块数", "不合格块数", "偏析块数" }, header.Take(4).ToList());
                 CollectionAssert.DoesNotContain(header, "类别");
-                Assert.AreEqual("一流", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.AreEqual("40", sheet.GetRow(1).GetCell(1).StringCellValue);
-                Assert.AreEqual("合计", sheet.GetRow(6).GetCell(0).StringCellValue);
+                Assert.AreEqual("一流", sheet.GetRow(2).GetCell(0).StringCellValue);
+                Assert.AreEqual("40", sheet.GetRow(2).GetCell(1).StringCellValue);
+                Assert.AreEqual("合计", sheet.GetRow(7).GetCell(0).StringCellValue);
             }
         }
     }

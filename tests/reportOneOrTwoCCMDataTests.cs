@@ -240,15 +240,16 @@ namespace Core.IxvoZa.Client.Report.Tests
             Assert.IsTrue(statistics.Checked);
             var sums = grid.DisplayLayout.Bands[0].Summaries.Where(s => s.SourceColumn.Key == "tempt_max").ToList();
             CollectionAssert.AreEqual(new[] { " 4655.00", " 1560.00" }, sums.Select(s => s.SummaryText).ToList());
+            StringAssert.Contains(Get<Label>(grid, "footer").Text, "最高温度(℃): 4655.00 1560.00");
             statistics.Checked = false;
             Assert.AreEqual(0, grid.DisplayLayout.Bands[0].Summaries.Count);
 
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = true;
             Assert.AreEqual(Infragistics.Win.DefaultableBoolean.True, grid.DisplayLayout.Override.AllowRowFiltering);
             grid.DisplayLayout.Bands[0].ColumnFilters["PLANSTEEL"].FilterConditions.Add(FilterComparisionOperator.Like, "Q345");
-            Assert.AreEqual("0705002", grid.Rows.Single().Cells["HEATNO"].Text);
+            Assert.AreEqual("0705002", grid.VisibleRows.Single().Cells["HEATNO"].Text);
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = false;
-            Assert.AreEqual(3, grid.Rows.Count);
+            Assert.AreEqual(3, grid.VisibleRows.Count());
             form.Close();
         }
 
@@ -264,12 +265,12 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "操作日期", "班组", "班别", "主控姓名", "浇次号", "连铸序号", "炉号", "钢种" }, header.Take(8).ToList());
                 CollectionAssert.DoesNotContain(header, "温度");
-                Assert.AreEqual("2007-05-10", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.AreEqual("0705001", sheet.GetRow(1).GetCell(6).StringCellValue);
-                Assert.AreEqual(3, sheet.LastRowNum);
+                Assert.AreEqual("2007-05-10", sheet.GetRow(2).GetCell(0).StringCellValue);
+                Assert.AreEqual("0705001", sheet.GetRow(2).GetCell(6).StringCellValue);
+                Assert.AreEqual(4, sheet.LastRowNum);
             }
             form.Close();
         }

@@ -63,11 +63,11 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "类别", "流序", "统计块数", "不合格块数", "上表角裂" }, header.Take(5).ToList());
-                Assert.AreEqual("一流", sheet.GetRow(1).GetCell(1).StringCellValue);
-                Assert.AreEqual("40", sheet.GetRow(1).GetCell(2).StringCellValue);
-                Assert.AreEqual("88.64%", sheet.GetRow(6).GetCell(9).StringCellValue);
+                Assert.AreEqual("一流", sheet.GetRow(2).GetCell(1).StringCellValue);
+                Assert.AreEqual("40", sheet.GetRow(2).GetCell(2).StringCellValue);
+                Assert.AreEqual("88.64%", sheet.GetRow(7).GetCell(9).StringCellValue);
             }
         }
     }

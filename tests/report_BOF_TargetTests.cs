@@ -98,11 +98,15 @@ namespace Core.IxvoZa.Client.Report.Tests
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = true;
             grid.DisplayLayout.Bands[0].ColumnFilters["钢种"].FilterConditions.Add(FilterComparisionOperator.Equals, "Q235B");
 
-            Assert.AreEqual("12120001", grid.Rows.Single().Cells["炉号"].Text);
+            Assert.AreEqual("12120001", grid.VisibleRows.Single().Cells["炉号"].Text);
             Assert.AreEqual("0", Sum(grid, "补吹时间"));
+            // Queried again with the filter on: Rows keeps every heat, the filter still hides one.
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            Assert.AreEqual(2, grid.Rows.Count);
+            Assert.AreEqual("12120001", grid.VisibleRows.Single().Cells["炉号"].Text);
 
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = false;
-            Assert.AreEqual(2, grid.Rows.Count);
+            Assert.AreEqual(2, grid.VisibleRows.Count());
         }
 
         [TestMethod]
@@ -116,11 +120,11 @@ namespace Core.IxvoZa.Client.Report.Tests
             using (FileStream fs = File.OpenRead(file))
             {
                 var sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                var header = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToList();
+                var header = sheet.GetRow(1).Cells.Select(c => c.StringCellValue).ToList();
                 CollectionAssert.AreEqual(new[] { "日期", "班次", "班别", "炉号", "钢种", "炉座", "挡渣成功", "倒炉C" }, header.Take(8).ToList());
                 CollectionAssert.AreEqual(new[] { "上精炼", "单飞", "溅渣角度合格", "粘渣角度合格", "700秒后加矿石", "上精炼", "单飞" }, header.Skip(13).ToList());
-                Assert.AreEqual("12120002", sheet.GetRow(1).GetCell(3).StringCellValue);
-                Assert.AreEqual("12120001", sheet.GetRow(2).GetCell(3).StringCellValue);
+                Assert.AreEqual("12120002", sheet.GetRow(2).GetCell(3).StringCellValue);
+                Assert.AreEqual("12120001", sheet.GetRow(3).GetCell(3).StringCellValue);
             }
         }
     }

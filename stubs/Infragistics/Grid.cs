@@ -1,7 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraGrid: the grid binds a DataSet, DataTable or
 // DataView, keeps the designer's bands and columns (keys matched ignoring case, captions, hidden
 // columns, row layout), and gives its rows and cells over the bound DataRows. It shows them in a
-// DataGridView it hosts.
+// DataGridView it hosts, its columns in the row layout's order under the layout's group captions.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -62,6 +62,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly DataGridView view = new DataGridView();
         readonly Label footer = new Label { Dock = DockStyle.Bottom, AutoSize = true, Visible = false };
         readonly FilterBar filterBar;
+        readonly Control headings = new Control { Dock = DockStyle.Top, Visible = false };
         object dataSource;
         string dataMember = "";
         DataView rowsView;
@@ -74,6 +75,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.Dock = DockStyle.Fill;
             view.AllowUserToAddRows = false;
             view.AllowUserToDeleteRows = false;
+            view.AutoGenerateColumns = false;
             view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             view.DataBindingComplete += (s, e) => SyncColumns();
             view.CellFormatting += OnCellFormatting;
@@ -85,8 +87,12 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(RowAt(e.RowIndex)));
             };
+            view.Scroll += (s, e) => headings.Invalidate();
+            view.ColumnWidthChanged += (s, e) => headings.Invalidate();
+            headings.Paint += PaintHeadings;
             filterBar = new FilterBar(this);
             Controls.Add(view);
+            Controls.Add(headings);
             Controls.Add(footer);
             Controls.Add(filterBar);
         }
@@ -102,7 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 activeRow = value;
-                int i = value == null ? -1 : Rows.ToList().IndexOf(value);
+                int i = value == null ? -1 : VisibleRows.ToList().IndexOf(value);
                 if (i >= 0 && i < view.Rows.Count)
                     view.CurrentCell = view.Rows[i].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
             }
@@ -168,6 +174,7 @@ namespace Infragistics.Win.UltraWinGrid
             set { dataMember = value ?? ""; Bind(); }
         }
 
+        /// <summary>Every bound row, in the order shown, whether or not it passes the filters.</summary>
         public RowsCollection Rows
         {
             get
@@ -176,11 +183,17 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     rowList = new List<UltraGridRow>();
                     if (rowsView != null)
-                        foreach (DataRowView rv in rowsView)
+                        foreach (DataRowView rv in new DataView(rowsView.Table, "", rowsView.Sort, DataViewRowState.CurrentRows))
                             rowList.Add(RowOf(rv.Row));
                 }
                 return new RowsCollection(rowList);
             }
+        }
+
+        /// <summary>The rows that pass the filters, as the view shows them.</summary>
+        internal IEnumerable<UltraGridRow> VisibleRows
+        {
+            get { return rowsView == null ? Enumerable.Empty<UltraGridRow>() : rowsView.Cast<DataRowView>().Select(rv => RowOf(rv.Row)); }
         }
 
         public void BeginInit() { }
@@ -264,24 +277,63 @@ namespace Infragistics.Win.UltraWinGrid
                 .Select(g => g.Key.Header.Caption + ": " + string.Join(" ", g.Select(x => x.SummaryText.Trim()))));
         }
 
-        /// <summary>Shows the band's captions, hidden columns and order in the hosted view.</summary>
+        /// <summary>Shows the band's captions, hidden columns and order in the hosted view: its
+        /// columns are made anew in the layout's order whenever that order changes (Mono's view
+        /// reorders columns whose DisplayIndex is set one at a time).</summary>
         internal void SyncColumns()
         {
             if (rowsView == null || DisplayLayout.Bands.Count == 0)
                 return;
-            UltraGridBand band = DisplayLayout.Bands[0];
-            List<UltraGridColumn> order = band.OrderedColumns();
-            // Placed in their order, one after another: a column moved later shifts only those after it.
-            int position = 0;
-            foreach (DataGridViewColumn vc in view.Columns.Cast<DataGridViewColumn>().OrderBy(c => order.FindIndex(k => string.Equals(k.Key, c.DataPropertyName, StringComparison.OrdinalIgnoreCase))).ToList())
+            List<UltraGridColumn> order = DisplayLayout.Bands[0].OrderedColumns().Where(c => c.DataColumn != null).ToList();
+            if (!view.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).SequenceEqual(order.Select(c => c.DataColumn.ColumnName)))
             {
-                UltraGridColumn col = band.Columns.Exists(vc.DataPropertyName) ? band.Columns[vc.DataPropertyName] : null;
-                if (col == null)
-                    continue;
-                vc.HeaderText = col.Header.Caption;
-                vc.Visible = col.IsShown;
-                vc.DisplayIndex = position++;
+                view.Columns.Clear();
+                foreach (UltraGridColumn col in order)
+                    view.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = col.DataColumn.ColumnName, Name = col.DataColumn.ColumnName });
             }
+            for (int i = 0; i < order.Count; i++)
+            {
+                view.Columns[i].HeaderText = order[i].Header.Caption;
+                view.Columns[i].Visible = order[i].IsShown;
+            }
+            int rows = DisplayLayout.Bands[0].GroupHeadings().Select(h => h.Row + 1).DefaultIfEmpty(0).Max();
+            headings.Height = rows * (Font.Height + 6);
+            headings.Visible = rows > 0;
+            headings.Invalidate();
+        }
+
+        void PaintHeadings(object sender, PaintEventArgs e)
+        {
+            foreach (KeyValuePair<string, Rectangle> box in HeadingBoxes())
+            {
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, box.Value);
+                TextRenderer.DrawText(e.Graphics, box.Key, Font, box.Value, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        /// <summary>Each group caption and its box over the view's columns on screen that it spans,
+        /// right of the row selectors.</summary>
+        internal List<KeyValuePair<string, Rectangle>> HeadingBoxes()
+        {
+            List<KeyValuePair<string, Rectangle>> boxes = new List<KeyValuePair<string, Rectangle>>();
+            if (rowsView == null || DisplayLayout.Bands.Count == 0)
+                return boxes;
+            int height = Font.Height + 6, start = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
+            Dictionary<UltraGridColumn, Rectangle> cells = new Dictionary<UltraGridColumn, Rectangle>();
+            foreach (DataGridViewColumn vc in view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
+            {
+                Rectangle r = view.GetColumnDisplayRectangle(vc.Index, false);
+                if (r.Width > 0)
+                    cells[ColumnAt(vc.Index)] = r;
+            }
+            foreach (GroupHeading h in DisplayLayout.Bands[0].GroupHeadings())
+            {
+                List<Rectangle> shown = h.Columns.Where(cells.ContainsKey).Select(c => cells[c]).ToList();
+                int left = shown.Select(r => Math.Max(r.Left, start)).DefaultIfEmpty(0).Min(), right = shown.Select(r => r.Right).DefaultIfEmpty(0).Max();
+                if (right > left)
+                    boxes.Add(new KeyValuePair<string, Rectangle>(h.Caption, new Rectangle(left, h.Row * height, right - left - 1, height - 1)));
+            }
+            return boxes;
         }
 
         internal void RefreshView()
@@ -414,14 +466,31 @@ namespace Infragistics.Win.UltraWinGrid
                 .ThenBy(c => c.Header.VisiblePosition).ToList();
         }
 
+        /// <summary>The row layout's group captions (its label-only columns) over the shown columns
+        /// each spans: those that start within its span and lie below it. Row 0 is the top heading
+        /// row; a group within another's span and below it goes one row further down.</summary>
+        internal List<GroupHeading> GroupHeadings()
+        {
+            if (RowLayoutStyle == RowLayoutStyle.None)
+                return new List<GroupHeading>();
+            List<UltraGridColumn> shown = OrderedColumns().Where(c => c.IsShown).ToList();
+            List<GroupHeading> groups = Columns.Where(g => !g.Hidden && g.RowLayoutColumnInfo.LabelPosition == LabelPosition.LabelOnly).OrderBy(g => g.RowLayoutColumnInfo.OriginX)
+                .Select(g => new GroupHeading { Group = g.RowLayoutColumnInfo, Caption = g.Header.Caption, Columns = shown.Where(c => g.RowLayoutColumnInfo.Spans(c.RowLayoutColumnInfo)).ToList() })
+                .Where(h => h.Columns.Count > 0).ToList();
+            foreach (GroupHeading h in groups)
+                h.Row = groups.Count(o => o.Group.Spans(h.Group) && o.Group.OriginX + o.Group.SpanX >= h.Group.OriginX + h.Group.SpanX);
+            return groups;
+        }
+
         internal void Changed()
         {
             Layout?.Grid.RefreshView();
         }
 
+        /// <summary>The rows that pass the filters.</summary>
         internal IEnumerable<UltraGridRow> Rows
         {
-            get { return Layout == null ? Enumerable.Empty<UltraGridRow>() : Layout.Grid.Rows; }
+            get { return Layout == null ? Enumerable.Empty<UltraGridRow>() : Layout.Grid.VisibleRows; }
         }
     }
 
@@ -555,11 +624,27 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int OriginX { get; set; }
         public int OriginY { get; set; }
-        public int SpanX { get; set; }
-        public int SpanY { get; set; }
+        /// <summary>2 where the designer leaves it out, as it does the default.</summary>
+        public int SpanX { get; set; } = 2;
+        public int SpanY { get; set; } = 2;
         public LabelPosition LabelPosition { get; set; }
         public Size PreferredCellSize { get; set; }
         public Size PreferredLabelSize { get; set; }
+
+        /// <summary>Whether the item starts within this one's columns and below its top.</summary>
+        internal bool Spans(RowLayoutColumnInfo item)
+        {
+            return item.OriginX >= OriginX && item.OriginX < OriginX + SpanX && item.OriginY > OriginY;
+        }
+    }
+
+    /// <summary>A group caption of the row layout and the shown columns it spans.</summary>
+    internal class GroupHeading
+    {
+        internal RowLayoutColumnInfo Group;
+        internal string Caption;
+        internal List<UltraGridColumn> Columns;
+        internal int Row;
     }
 
     public class UltraGridOverride
@@ -739,7 +824,13 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal UltraGridColumn SourceColumn { get; set; }
         internal SummaryType SummaryType { get; set; }
-        public string DisplayFormat { get; set; }
+        string displayFormat;
+
+        public string DisplayFormat
+        {
+            get { return displayFormat; }
+            set { displayFormat = value; SourceColumn?.Band?.Changed(); }
+        }
         public SummaryDisplayAreas SummaryDisplayArea { get; set; }
         public SummaryPosition SummaryPosition { get; set; }
         public Appearance Appearance { get; } = new Appearance();
