@@ -73,9 +73,11 @@ namespace Core.IxvoZa.Server
             // reportBOF_Tapping, reportBOF_Forward: the steel grades for the steel combo.
             ["LoadGetSteel.Query"] = "select distinct steel from scm_steel order by steel",
             // reportAutoConduct: the heats of a unit table ({2}, {4}) and its J# twin in the period ({3},
-            // {5}); {0} is the tapping end (converter) or '', {1} marks the heats of the last day.
+            // {5}) with their crew (SHIFTCODE's second character on the converters and casters, SHIFTCODE
+            // on the other units); {0} is the tapping end (converter) or '', {1} marks the heats of the last day.
             ["reportAll_Flow.Query"] =
-                @"select HEATNO, STATIONCODE, SHIFTCODE, case when {1} then '1' else '0' end BECURR, {0} DEALTIME
+                @"select HEATNO, STATIONCODE, case when '{2}' in ('STL_BOF_OPTINFO', 'STL_CCM_OPTINFO') then substr(SHIFTCODE, 2, 1) else SHIFTCODE end SHIFTCODE,
+                         case when {1} then '1' else '0' end BECURR, {0} DEALTIME
                   from (select * from {2} where {3} union select * from J#{4} where {5}) t",
             // reportAutoConduct: the ladle drain flag of the cast heats; {0}, {1} are the heat conditions.
             ["reportCCM_Flag.Query"] =
