@@ -273,5 +273,20 @@ namespace Core.IxvoZa.Client.Report.Tests
             }
             form.Close();
         }
+
+        [TestMethod]
+        public void Save_KeepsTheStoredTundishResidueWeights()
+        {
+            reportOneOrTwoCCMData form = Open(new DateTime(2007, 6, 3), new DateTime(2007, 6, 3));
+            UltraGridRow row = Query(form, "0706003");
+            form.ToolBar_Click(null, "Update");
+            row.Cells["MEMO"].Value = "√";
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Save")).Count);
+
+            Assert.AreEqual("√", Stored("0706003", "memo"));
+            Assert.AreEqual("1.5", Stored("0706003", "tundish1_residuewgt"));
+            Assert.AreEqual("2.0", Stored("0706003", "tundish2_residuewgt"));
+            form.Close();
+        }
     }
 }

@@ -264,8 +264,9 @@ namespace Core.IxvoZa.Server
             ["frmCCM_Query.select"] =
                 @"select HEATNO from STL_CCM_OPTINFO where HEATNO = @p1",
 
-            // reportOneOrTwoCCMData Save: the 76 values of its edited row (@p1..@p76, empty = null)
-            // into the heat's record (@p77 the heat number); Update2 adds the record where none is.
+            // reportOneOrTwoCCMData Save: the 76 values of its edited row (@p1..@p76, empty = null, but
+            // the tundish residue weights @p68, @p69 keep the stored ones when empty) into the heat's
+            // record (@p77 the heat number); Update2 adds the record where none is.
             ["frmCCM_Update.select"] =
                 @"update STL_CCM_OPTINFO
                      set OPTPERSONNEL = nullif(@p1, ''), MEMO = nullif(@p2, ''), WATERMETERNO = nullif(@p3, ''),
@@ -299,7 +300,8 @@ namespace Core.IxvoZa.Server
                          MOULDNO = nullif(@p62, '')::numeric, CAST_ID = nullif(@p63, ''),
                          S1_JJQ_WGT = nullif(@p64, ''), S2_JJQ_WGT = nullif(@p65, ''),
                          S1_LD_WGT = nullif(@p66, ''), S2_LD_WGT = nullif(@p67, ''),
-                         TUNDISH1_RESIDUEWGT = nullif(@p68, ''), TUNDISH2_RESIDUEWGT = nullif(@p69, ''),
+                         TUNDISH1_RESIDUEWGT = coalesce(nullif(@p68, ''), TUNDISH1_RESIDUEWGT),
+                         TUNDISH2_RESIDUEWGT = coalesce(nullif(@p69, ''), TUNDISH2_RESIDUEWGT),
                          TG_FAC = nullif(@p70, ''), SK_FAC = nullif(@p71, ''), JCDJ = nullif(@p72, ''),
                          MWRAPTNO = nullif(@p73, ''), S1_ALERT = nullif(@p74, ''), S2_ALERT = nullif(@p75, ''),
                          RESIDUETHICKNESS = nullif(@p76, '')::numeric
