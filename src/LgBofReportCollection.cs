@@ -20,7 +20,7 @@ namespace Core.IxvoZa.Client.lgBll.lgReport
         public static DataSet ReturnDsOfBofTapping(ClientParamWithSqlConditionAndOpenBase param)
         {
             string sql =
-                "select o.heatno, nvl(o.plansteel, p.plansteel) PLANSTEEL," + ShiftColumns +
+                "select o.heatno, o.plansteel PLANSTEEL," + ShiftColumns +
                 " z.c Z_C, z.mn Z_MN, z.p Z_P, z.s Z_S, z.assaytypecode LD2," +
                 " to_char(o.optdate, 'yyyy-mm-dd hh24:mi') OPTDISP, o.b2time, o.b3time, o.b4time, o.b5time" +
                 " from (select * from stl_bof_optinfo where 1 = 1 {0}) o" +
@@ -38,7 +38,7 @@ namespace Core.IxvoZa.Client.lgBll.lgReport
         public static DataSet returnDsOfBofForwardReport(ClientParamWithSqlConditionAndOpenBase param)
         {
             string sql =
-                "select o.heatno, nvl(o.plansteel, p.plansteel) PLANSTEEL, o.ironpotwgt, r.sampleno \"入炉铁水信息\"," +
+                "select o.heatno, o.plansteel PLANSTEEL, o.ironpotwgt, r.sampleno \"入炉铁水信息\"," +
                 " r.c R_C, r.mn R_Mn, r.s R_S, r.p R_P, r.si R_Si, o.irontemperature, o.ironpotid," +
                 " z.c Z_C, z.mn Z_Mn, z.p Z_P, to_char(o.optdate, 'yyyy-mm-dd hh24:mi') OPTDISP," + ShiftColumns +
                 " z.assaytypecode \"TSO试样\"" +

@@ -33,7 +33,7 @@ namespace Core.IxvoZa.Client.Report.Tests
             Assert.AreEqual("40", grid.Rows[1].Cells["TIME"].Text);
             Assert.AreEqual("0.06", grid.Rows[1].Cells["Z_C"].Text);
             Assert.AreEqual("0", grid.Rows[2].Cells["TIME"].Text);
-            Assert.AreEqual("SPHC", grid.Rows[2].Cells["PLANSTEEL"].Text);
+            Assert.AreEqual("", grid.Rows[2].Cells["PLANSTEEL"].Text);
             form.Close();
         }
 
@@ -89,6 +89,24 @@ namespace Core.IxvoZa.Client.Report.Tests
                 int time = header.IndexOf("补吹时间");
                 Assert.AreEqual("50", sheet.GetRow(1).GetCell(time).StringCellValue);
                 Assert.AreEqual(4, sheet.LastRowNum + 1);
+            }
+            form.Close();
+        }
+
+        [TestMethod]
+        public void SteelFilter_FindsTheHeatsShownWithThatSteel()
+        {
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
+            form.ToolBar_Click(null, "Query");
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
+            var shown = grid.Rows.Where(r => r.Cells["PLANSTEEL"].Text != "").ToLookup(r => r.Cells["PLANSTEEL"].Text, r => r.Cells["HEATNO"].Text);
+            UltraComboEditor steel = Get<UltraComboEditor>(form, "cbbSteel");
+            Get<UltraCheckEditor>(form, "cbSteel").Checked = true;
+            foreach (var heats in shown)
+            {
+                steel.SelectedIndex = steel.Items.Cast<object>().ToList().FindIndex(o => o.ToString() == heats.Key);
+                form.ToolBar_Click(null, "Query");
+                CollectionAssert.AreEqual(heats.ToList(), grid.Rows.Select(r => r.Cells["HEATNO"].Text).ToList(), heats.Key);
             }
             form.Close();
         }

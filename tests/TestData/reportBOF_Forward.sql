@@ -22,3 +22,7 @@ insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, plansteel,
 -- Outside 10-11 April.
 insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, plansteel)
   values ('1304004', 'C1', '11', '2013-04-12 00:10', 'Q235B');
+-- 1304005: 12 April, no steel on the heat; its plan's HRB400 is not its 钢种.
+insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, plansteel)
+  values ('1304005', 'C2', '11', '2013-04-12 09:00', null);
+insert into stl_heat_plan (heatno, plansteel, plan_making_time) values ('1304005', 'HRB400', '2013-04-11 10:00');

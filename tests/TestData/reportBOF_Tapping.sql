@@ -12,7 +12,7 @@ insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, plansteel,
   values ('1302001', 'C2', '23', '2013-03-05 16:40', 'HRB400', 10, 10, 10, 10);
 insert into stl_chemelement (heatno, assaytypecode, assaydate, c, mn, p, s) values
   ('1302001', 'LD1', '2013-03-05 16:30', 0.06, 0.10, 0.018, 0.022);
--- 1301002: 1#炉 on the last day, 夜班 丁, no steel on the heat (the plan's is shown), no re-blow.
+-- 1301002: 1#炉 on the last day, 夜班 丁, no steel on the heat (its plan's is not its 钢种), no re-blow.
 insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, plansteel, b2time, b3time, b4time, b5time)
   values ('1301002', 'C1', '34', '2013-03-06 23:10', null, null, null, null, null);
 insert into stl_heat_plan (heatno, plansteel, plan_making_time) values ('1301002', 'SPHC', '2013-03-04 10:00');
