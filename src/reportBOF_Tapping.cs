@@ -154,7 +154,7 @@ namespace Core.IxvoZa.Client.Report
             string start = ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd");
             string end = ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd");
             //BOF界面出钢碳卡
-            string level1sql = " and  optdate >= trunc(to_date('{0}','yyyy-mm-dd'))  and  optdate < trunc(to_date('{1}','yyyy-mm-dd')) ";
+            string level1sql = " and  optdate >= trunc(to_date('{0}','yyyy-mm-dd'))  and  optdate < trunc(to_date('{1}','yyyy-mm-dd')) + 1 ";
 
             //化学成分卡
             string level2sql = " and  assaydate >= trunc(to_date('{0}','yyyy-mm-dd'))  - 3  and  assaydate < trunc(to_date('{1}','yyyy-mm-dd')) + 1 ";

@@ -13,12 +13,13 @@ namespace Core.IxvoZa.Client.Report.Tests
     [TestClass]
     public class reportBOF_TappingTests
     {
-        static reportBOF_Tapping Open(DateTime from, DateTime to) => OpenForm<reportBOF_Tapping>(from, to, true);
+        /// <summary>The form with the days set as it sets today's on opening: from 00:00 to 23:59:59.</summary>
+        static reportBOF_Tapping Open(DateTime from, DateTime to) => OpenForm<reportBOF_Tapping>(from, to.AddDays(1).AddSeconds(-1), true);
 
         [TestMethod]
         public void Query_ShowsBothConvertersHeatsWithEndPointAndReblowTime()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6));
             Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
 
             UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
@@ -40,7 +41,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Opening_LoadsTheSteels_AndTheCheckedFiltersNarrowTheQuery()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6));
             UltraComboEditor steel = Get<UltraComboEditor>(form, "cbbSteel");
             CollectionAssert.IsSubsetOf(new[] { "HRB400", "Q235B", "SPHC" }, steel.Items.Cast<object>().Select(o => o.ToString()).ToList());
             UltraComboEditor pos = Get<UltraComboEditor>(form, "cbbPos");
@@ -74,7 +75,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Export_WritesTheGridToTheReportFolder()
         {
-            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
+            reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 6));
             form.ToolBar_Click(null, "Query");
             string file = Path.Combine(Application.StartupPath, "Report", "出钢碳.xls");
             File.Delete(file);
