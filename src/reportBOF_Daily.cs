@@ -201,16 +201,18 @@ namespace Core.IxvoZa.Client.Report
 
         #region 检查条件
         /// <summary>
-        /// Only shows a message. The caller does not read any result from it, so proc_Query goes on
-        /// with the query after a range over 60 days or a reversed range.
+        /// Shows the message of a range over 60 days or a reversed range and returns false, so
+        /// proc_Query stops there.
         /// </summary>
-        private void checkConditon()
+        private bool checkConditon()
         {
             // Compares whole days only, so times of day never count toward the 60-day limit.
             if (ultraDateTimeEditor2.DateTime.Date.Subtract(ultraDateTimeEditor1.DateTime.Date).Days > 60)
                 MessageBox.Show("查询时间不可超过2个月。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             else if (ultraDateTimeEditor1.DateTime.Date > ultraDateTimeEditor2.DateTime.Date)
                 MessageBox.Show("查询开始日期不能大于结束日期！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else return true;
+            return false;
         }
         #endregion
 
@@ -227,7 +229,7 @@ namespace Core.IxvoZa.Client.Report
             try
             {
                 #region 数据检查
-                checkConditon();
+                if (!checkConditon()) return;
                 #endregion
 
                 // strNow is the end editor minus one day and strBegin is the end editor itself.

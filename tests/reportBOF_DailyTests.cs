@@ -65,10 +65,18 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
-        public void Query_ReversedRangeShowsItsMessage()
+        public void Query_RefusesAReversedRangeOrOverSixtyDays_AndKeepsTheGrid()
         {
-            reportBOF_Daily form = Open(new DateTime(2009, 5, 10), new DateTime(2009, 5, 1));
+            reportBOF_Daily form = Queried();
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
+            string[] before = Cells(grid, 1);
+            UltraDateTimeEditor from = Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1");
+            from.DateTime = new DateTime(2009, 5, 11);
             CollectionAssert.AreEqual(new[] { "查询开始日期不能大于结束日期！" }, Answering(() => form.ToolBar_Click(null, "Query")));
+            CollectionAssert.AreEqual(before, Cells(grid, 1));
+            from.DateTime = new DateTime(2009, 3, 1);
+            CollectionAssert.AreEqual(new[] { "查询时间不可超过2个月。" }, Answering(() => form.ToolBar_Click(null, "Query")));
+            CollectionAssert.AreEqual(before, Cells(grid, 1));
         }
 
         [TestMethod]
