@@ -275,8 +275,8 @@ namespace Core.IxvoZa.Client.Report
                 #endregion
 
                 #region 统计
-                // Runs even when a fetch returned null. In that case the per-shift tables stay as
-                // they are and the lookups stay empty, so every count comes out as 0.
+                // Runs even when a fetch returned null or no rows. Its per-shift tables are then
+                // emptied (for the heat list the lookups stay empty too), so its counts come out as 0.
                 proc_Calc();
                 #endregion
             }

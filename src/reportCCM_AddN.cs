@@ -1462,7 +1462,7 @@ namespace Core.IxvoZa.Client.Report
         {
             try
             {
-                if (table_Sc == null || table_Sc.Rows.Count == 0) return;
+                if (table_Sc == null || table_Sc.Rows.Count == 0) { table_Ds = null; return; }
 
                 DataView dv = table_Sc.DefaultView;
 

@@ -80,6 +80,23 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
+        public void Query_GivesAPeriodTheSameFiguresWhetherOrNotAnotherWasQueriedFirst()
+        {
+            // 25 March to 30 April: 09043001 only, and no RH treatment in the RH window (22 Feb to 1 April).
+            DateTime from = new DateTime(2009, 3, 25), to = new DateTime(2009, 4, 30, 23, 59, 59);
+            reportBOF_Daily fresh = Open(from, to), after = Queried();
+            fresh.ToolBar_Click(null, "Query");
+            Get<UltraDateTimeEditor>(after, "ultraDateTimeEditor1").DateTime = from;
+            Get<UltraDateTimeEditor>(after, "ultraDateTimeEditor2").DateTime = to;
+            after.ToolBar_Click(null, "Query");
+            UltraGrid grid = Get<UltraGrid>(after, "ultraGrid1");
+            // 1#转炉 crew 1: no RH heat, the converter's alloy only.
+            Assert.AreEqual("0 1.00", Cells(grid, 3)[1] + " " + Cells(grid, 7)[1]);
+            for (int id = 1; id <= 24; id++)
+                CollectionAssert.AreEqual(Cells(Get<UltraGrid>(fresh, "ultraGrid1"), id), Cells(grid, id), "row " + id);
+        }
+
+        [TestMethod]
         public void Export_WritesTheReportToTheReportFolder()
         {
             reportBOF_Daily form = Queried();
