@@ -54,7 +54,9 @@ namespace Core.IxvoZa.Client.Report.Tests
             Get<CheckBox>(form, "cbPos").Checked = false;
             Assert.IsFalse(Get<UltraComboEditor>(form, "cbbPos").Enabled);
             form.ToolBar_Click(null, "Query");
-            CollectionAssert.AreEqual(new[] { "6060000011", "6060000021", "6060000031" }, Cells(Get<UltraGrid>(form, "ultraGrid1"), "CHARGE_NO"));
+            // 6060000031020 has no remark: counted and listed as offline (下线).
+            CollectionAssert.AreEqual(new[] { "6060000011,1,020", "6060000021,1,010", "6060000031,1,020" },
+                Cells(Get<UltraGrid>(form, "ultraGrid1"), "CHARGE_NO", "XX_QUANTITY", "XX_NO"));
             Assert.AreEqual(3, Get<UltraGrid>(form, "ultraGrid2").Rows.Count);
             form.Close();
         }

@@ -16,11 +16,12 @@ insert into tbg02_slab_comm values
   ('6060000021010', '6060000021', 'Q345B', 22000, '下线', null, null, 'R3', null, null, null, '20060310091000'),
   ('6060000021020', '6060000021', 'Q345B', 22500, '热送1#加热炉', 'A', '2', 'R3', null, null, null, '20060310092000');
 -- Heat 606000003 on 5#连铸 ("02"), and heat 606000004 in April: only seen without the caster
--- choice, or not at all.
+-- choice, or not at all. 6060000031020 has no remark: offline (下线).
 insert into stl_ccm_optinfo values ('606000003', 1, 'Q235B', '0201', '2006-03-11 08:00');
 insert into stl_ccm_optinfo values ('606000004', 1, 'Q235B', '0101', '2006-04-11 08:00');
 insert into tbg02_slab_comm values
   ('6060000031010', '6060000031', 'Q235B', 20000, '热送1#加热炉', null, null, null, null, null, '01', '20060311081000'),
+  ('6060000031020', '6060000031', 'Q235B', 21000, null, null, null, null, null, null, null, '20060311082000'),
   ('6060000041010', '6060000041', 'Q235B', 20000, '热送1#加热炉', null, null, null, null, null, '01', '20060411081000');
 -- Crack codes, and the surface judgements (size) of the first heats' slabs: 030 has none.
 insert into tbz00_commcd values ('G03004', '01', '纵裂'), ('G03004', '03', '角裂'), ('G03005', '03', '横裂');
