@@ -384,14 +384,14 @@ namespace Core.IxvoZa.Client.Report
                                 this.ultraGrid1.Rows[i].Cells["YQLF"].Value = 0;
                             }
                         }
-                        if (dr["FACT_ROUTE"].ToString() == "是")
+                        if (dr["FACT_ROUTE"].ToString() == "否")
                         {
                             if (dr["QWLF"].ToString() == "")
                             {
                                 this.ultraGrid1.Rows[i].Cells["QWLF"].Value = 0;
                             }
                         }
-                        if (dr["FACT_ROUTE"].ToString() == "否")
+                        if (dr["FACT_ROUTE"].ToString() == "是")
                         {
                             if (dr["QWFLF"].ToString() == "")
                             {

@@ -51,9 +51,9 @@ namespace Core.IxvoZa.Client.Report.Tests
             string[] keys = { "炉号", "日期", "班次", "班别", "炉座", "挡渣成功", "一倒合格", "终点压枪合格", "溅渣角度合格", "粘渣角度合格",
                 "加矿石", "枪位", "倒炉C", "补吹时间", "FACT_ROUTE", "YQLF", "YQFLF", "QWLF", "QWFLF" };
             CollectionAssert.AreEqual(new[] { "12120002", "2012-03-06", "中", "丙", "1", "", "", "1", "", "",
-                "", "", "0.12", "45", "是", "", "1", "0", "" }, Cells(grid.Rows[0], keys));
+                "", "", "0.12", "45", "是", "", "1", "", "0" }, Cells(grid.Rows[0], keys));
             CollectionAssert.AreEqual(new[] { "12120001", "2012-03-05", "早", "甲", "1", "1", "1", "1", "1", "1",
-                "1", "1", "0.06", "0", "否", "1", "", "1", "0" }, Cells(grid.Rows[1], keys));
+                "1", "1", "0.06", "0", "否", "1", "", "1", "" }, Cells(grid.Rows[1], keys));
             Assert.AreEqual(Color.Red, grid.Rows[1].Cells["FACT_ROUTE"].Appearance.ForeColor);
 
             Assert.AreEqual("合计：", Sum(grid, "日期"));
@@ -74,8 +74,8 @@ namespace Core.IxvoZa.Client.Report.Tests
             UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
             Assert.AreEqual(2, grid.Rows.Count);
             string[] keys = { "炉号", "炉座", "班次", "班别", "补吹时间", "FACT_ROUTE", "YQLF", "YQFLF", "QWLF", "QWFLF" };
-            CollectionAssert.AreEqual(new[] { "12120002", "1", "中", "丙", "45", "是", "", "1", "0", "" }, Cells(grid.Rows[0], keys));
-            CollectionAssert.AreEqual(new[] { "12120003", "2", "夜", "乙", "20", "否", "0", "", "1", "0" }, Cells(grid.Rows[1], keys));
+            CollectionAssert.AreEqual(new[] { "12120002", "1", "中", "丙", "45", "是", "", "1", "", "0" }, Cells(grid.Rows[0], keys));
+            CollectionAssert.AreEqual(new[] { "12120003", "2", "夜", "乙", "20", "否", "0", "", "1", "" }, Cells(grid.Rows[1], keys));
             Assert.AreEqual(Color.Red, grid.Rows[1].Cells["FACT_ROUTE"].Appearance.ForeColor);
             Assert.AreNotEqual(Color.Red, grid.Rows[0].Cells["FACT_ROUTE"].Appearance.ForeColor);
             Assert.AreEqual("65", Sum(grid, "补吹时间"));
