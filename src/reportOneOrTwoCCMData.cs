@@ -216,7 +216,17 @@ namespace Core.IxvoZa.Client.Report
         /// <param name="bEnabled">Enabled</param>
         private void proc_setButtonEnable(bool bEnabled)
         {
-
+            // 宿主窗口(MdiParent)工具条上的按钮；菜单栏、状态栏不在内
+            if (this.MdiParent == null)
+                return;
+            foreach (Control ctrl in this.MdiParent.Controls)
+            {
+                if (ctrl is ToolStrip && !(ctrl is MenuStrip) && !(ctrl is StatusStrip))
+                {
+                    foreach (ToolStripItem item in ((ToolStrip)ctrl).Items)
+                        item.Enabled = bEnabled;
+                }
+            }
         }
 
         private void uCkEditorForFilter_CheckedChanged(object sender, EventArgs e)

@@ -273,5 +273,34 @@ namespace Core.IxvoZa.Client.Report.Tests
             }
             form.Close();
         }
+
+        [TestMethod]
+        public void Export_DisablesTheShellsToolbarWhileTheDialogAndTheWriteRun()
+        {
+            using (Shell.MainForm shell = new Shell.MainForm())
+            {
+                shell.Show();
+                reportOneOrTwoCCMData form = (reportOneOrTwoCCMData)shell.Open(typeof(reportOneOrTwoCCMData));
+                Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = new DateTime(2007, 5, 10);
+                Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = new DateTime(2007, 5, 11);
+                form.ToolBar_Click(null, "Query");
+                ToolStrip toolbar = shell.Controls.OfType<ToolStrip>().Single(t => !(t is MenuStrip) && !(t is StatusStrip));
+                string file = Path.Combine(Path.GetTempPath(), "reportOneOrTwoCCMData (shell).xls");
+                File.Delete(file);
+                Action<Form> save = SaveAs(file);
+                // A modal dialog disables the shell, so Enabled reads false: the button's own state is read.
+                FieldInfo own = typeof(ToolStripItem).GetField("enabled", BindingFlags.Instance | BindingFlags.NonPublic);
+                string enabled = "";
+                Answering(() => toolbar.Items["Export"].PerformClick(), f =>
+                {
+                    enabled += toolbar.Items.Cast<ToolStripItem>().Count(i => (bool)own.GetValue(i));
+                    save(f);
+                });
+                // None enabled at the save dialog nor at the message after the write; all again after.
+                Assert.AreEqual("00", enabled);
+                Assert.IsTrue(File.Exists(file));
+                Assert.IsTrue(toolbar.Items.Cast<ToolStripItem>().All(i => i.Enabled));
+            }
+        }
     }
 }
