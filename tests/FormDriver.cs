@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace Core.IxvoZa.Client.Report.Tests
 {
@@ -72,6 +75,24 @@ namespace Core.IxvoZa.Client.Report.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
             };
+        }
+
+        /// <summary>Queries the converter report, then asks its 钢种 filter for each 钢种 the grid
+        /// shows: the filter gives the heats shown with it.</summary>
+        public static void SteelFilterFindsTheHeatsShown(CoreFS.CA06.FrmBase form)
+        {
+            form.ToolBar_Click(null, "Query");
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
+            var shown = grid.Rows.Where(r => r.Cells["PLANSTEEL"].Text != "").ToLookup(r => r.Cells["PLANSTEEL"].Text, r => r.Cells["HEATNO"].Text);
+            UltraComboEditor steel = Get<UltraComboEditor>(form, "cbbSteel");
+            Get<UltraCheckEditor>(form, "cbSteel").Checked = true;
+            foreach (var heats in shown)
+            {
+                steel.SelectedIndex = steel.Items.Cast<object>().ToList().FindIndex(o => o.ToString() == heats.Key);
+                form.ToolBar_Click(null, "Query");
+                CollectionAssert.AreEqual(heats.ToList(), grid.Rows.Select(r => r.Cells["HEATNO"].Text).ToList(), heats.Key);
+            }
+            form.Close();
         }
 
         /// <summary>Runs the action, answering each message box with the given button.</summary>

@@ -98,18 +98,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         public void SteelFilter_FindsTheHeatsShownWithThatSteel()
         {
             reportBOF_Tapping form = Open(new DateTime(2013, 3, 5), new DateTime(2013, 3, 7));
-            form.ToolBar_Click(null, "Query");
-            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
-            var shown = grid.Rows.Where(r => r.Cells["PLANSTEEL"].Text != "").ToLookup(r => r.Cells["PLANSTEEL"].Text, r => r.Cells["HEATNO"].Text);
-            UltraComboEditor steel = Get<UltraComboEditor>(form, "cbbSteel");
-            Get<UltraCheckEditor>(form, "cbSteel").Checked = true;
-            foreach (var heats in shown)
-            {
-                steel.SelectedIndex = steel.Items.Cast<object>().ToList().FindIndex(o => o.ToString() == heats.Key);
-                form.ToolBar_Click(null, "Query");
-                CollectionAssert.AreEqual(heats.ToList(), grid.Rows.Select(r => r.Cells["HEATNO"].Text).ToList(), heats.Key);
-            }
-            form.Close();
+            SteelFilterFindsTheHeatsShown(form);
         }
     }
 }
