@@ -297,10 +297,12 @@ namespace Infragistics.Win.UltraWinGrid
                 view.Columns[i].Visible = order[i].IsShown;
             }
             int rows = DisplayLayout.Bands[0].GroupHeadings().Select(h => h.Row + 1).DefaultIfEmpty(0).Max();
-            headings.Height = rows * (Font.Height + 6);
+            headings.Height = rows * HeadingRowHeight;
             headings.Visible = rows > 0;
             headings.Invalidate();
         }
+
+        int HeadingRowHeight { get { return Font.Height + 6; } }
 
         void PaintHeadings(object sender, PaintEventArgs e)
         {
@@ -318,7 +320,7 @@ namespace Infragistics.Win.UltraWinGrid
             List<KeyValuePair<string, Rectangle>> boxes = new List<KeyValuePair<string, Rectangle>>();
             if (rowsView == null || DisplayLayout.Bands.Count == 0)
                 return boxes;
-            int height = Font.Height + 6, start = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
+            int start = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
             Dictionary<UltraGridColumn, Rectangle> cells = new Dictionary<UltraGridColumn, Rectangle>();
             foreach (DataGridViewColumn vc in view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible))
             {
@@ -331,7 +333,7 @@ namespace Infragistics.Win.UltraWinGrid
                 List<Rectangle> shown = h.Columns.Where(cells.ContainsKey).Select(c => cells[c]).ToList();
                 int left = shown.Select(r => Math.Max(r.Left, start)).DefaultIfEmpty(0).Min(), right = shown.Select(r => r.Right).DefaultIfEmpty(0).Max();
                 if (right > left)
-                    boxes.Add(new KeyValuePair<string, Rectangle>(h.Caption, new Rectangle(left, h.Row * height, right - left - 1, height - 1)));
+                    boxes.Add(new KeyValuePair<string, Rectangle>(h.Caption, new Rectangle(left, h.Row * HeadingRowHeight, right - left - 1, HeadingRowHeight - 1)));
             }
             return boxes;
         }
