@@ -100,13 +100,16 @@ namespace Core.IxvoZa.Client.Report.Tests
 
             Assert.AreEqual("12120001", grid.VisibleRows.Single().Cells["炉号"].Text);
             Assert.AreEqual("0", Sum(grid, "补吹时间"));
-            // Queried again with the filter on: Rows keeps every heat, the filter still hides one.
+            // Queried again to April with the filter on: Rows keeps every heat, and the hidden 否 heat
+            // 12120000, added after the shown 12120001, still gets its 0 fill and red through Rows[3].
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = new DateTime(2012, 4, 30);
             Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
-            Assert.AreEqual(2, grid.Rows.Count);
-            Assert.AreEqual("12120001", grid.VisibleRows.Single().Cells["炉号"].Text);
+            CollectionAssert.AreEqual(new[] { "12120004", "12120001" }, grid.VisibleRows.Select(r => r.Cells["炉号"].Text).ToList());
+            CollectionAssert.AreEqual(new[] { "12120000", "否", "0" }, Cells(grid.Rows[3], "炉号", "FACT_ROUTE", "YQLF"));
+            Assert.AreEqual(Color.Red, grid.Rows[3].Cells["FACT_ROUTE"].Appearance.ForeColor);
 
             Get<UltraCheckEditor>(form, "uCkEditorForFilter").Checked = false;
-            Assert.AreEqual(2, grid.VisibleRows.Count());
+            Assert.AreEqual(4, grid.VisibleRows.Count());
         }
 
         [TestMethod]

@@ -224,7 +224,11 @@ namespace Infragistics.Win.UltraWinGrid
         void Bind()
         {
             if (rowsView != null)
+            {
                 rowsView.ListChanged -= OnListChanged;
+                rowsView.Table.RowChanged -= OnRowChanged;
+                rowsView.Table.RowDeleted -= OnRowChanged;
+            }
             rowsView = null;
             rowList = null;
             DataTable table = BoundTable;
@@ -236,6 +240,8 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout.Bands.BindTo(table);
             rowsView = new DataView(table);
             rowsView.ListChanged += OnListChanged;
+            table.RowChanged += OnRowChanged;
+            table.RowDeleted += OnRowChanged;
             ApplyFilters();
             view.DataSource = rowsView;
             SyncColumns();
@@ -253,6 +259,12 @@ namespace Infragistics.Win.UltraWinGrid
         void OnTablesChanged(object sender, CollectionChangeEventArgs e)
         {
             Bind();
+        }
+
+        /// <summary>A row the filter hides changes no view, but it still joins or leaves Rows.</summary>
+        void OnRowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            rowList = null;
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)

@@ -18,9 +18,11 @@ insert into job_bof_sampling values ('12120002', 'GUNBHIGH', 1300, '2012-03-06 1
   ('12120002', 'GUNBHIGH', 1500, '2012-03-06 16:12:00'), ('12120002', 'BOFANGLE', -5, '2012-03-06 16:21:00');
 insert into job_bof_additives values ('12120002', '10301010039', '2012-03-06 16:10:00', 300);
 insert into job_chemelement values ('12120002', 'LD1', 'C1', '2012-03-06 16:15:00', 0.12);
--- 12120003, 2#, with an LF assay; 12120004 in April; 12120005 of another steel.
+-- 12120003, 2#, with an LF assay; 12120004 and 12120000 (Q345B, with an LF assay) in April; 12120005 of another steel.
 insert into job_bof_optinfo values ('12120003', '2012-03-07 10:00', 'Q235B', '32', 'B2', '1', 'A',
   '2012-03-07 10:00:00', '2012-03-07 10:15:00', 20, null, null, null, null, null, null);
 insert into job_chemelement values ('12120003', 'LF1', 'E1', '2012-03-07 11:00:00', 0.05);
 insert into job_bof_optinfo values ('12120004', '2012-04-02 10:00', 'Q235B', '11', 'B1', '1', 'A', null, null, null, null, null, null, null, null, null);
+insert into job_bof_optinfo values ('12120000', '2012-04-03 10:00', 'Q345B', '11', 'B1', '1', 'A', null, null, null, null, null, null, null, null, null);
+insert into job_chemelement values ('12120000', 'LF1', 'E1', '2012-04-03 11:00:00', 0.05);
 insert into job_bof_optinfo values ('12120005', '2012-03-10 10:00', 'HRB400', '11', 'B1', '1', 'A', null, null, null, null, null, null, null, null, null);
