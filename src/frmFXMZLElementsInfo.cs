@@ -284,14 +284,13 @@ namespace Core.IxvoZa.Client.Report
                                 // A check number ending in "-2" has that suffix removed before the
                                 // heat number is taken, so "AB12345678-2" still yields
                                 // "AB12345678".
-                                if (!string.IsNullOrEmpty(code) && code.Substring(code.Length - 2, 2).Equals("-2"))
+                                if (!string.IsNullOrEmpty(code) && code.EndsWith("-2"))
                                 {
                                     code = code.Substring(0, code.Length - 2);
                                 }
-                                // The heat number is the first 10 characters of the check number.
-                                // A shorter or empty code throws here, and the outer catch then
-                                // adds the row with only the fields already copied.
-                                dr_New["炉号"] = code.Substring(0, 10);
+                                // The heat number is the first 10 characters of the check number;
+                                // a shorter code is shown whole.
+                                dr_New["炉号"] = code.Length > 10 ? code.Substring(0, 10) : code;
                             }
                             try
                             {
@@ -527,7 +526,7 @@ namespace Core.IxvoZa.Client.Report
         private void btn_Export_Click(object sender, System.EventArgs e)
         {
             if (!reportCommon.ExcelInstalled()) return;
-            reportCommon.ExportDataWithSaveDialog(ref ultraGrid1, "判断成分不合格详细信息");
+            reportCommon.ExportDataWithSaveDialog(ref ultraGrid1, this.Text);
         }
 
         private void proc_GetElementApproximately()
@@ -567,6 +566,8 @@ namespace Core.IxvoZa.Client.Report
             frmLgEleDetail frmEleDetail = new frmLgEleDetail(strLgno, frmLgEleDetail.strSteelCode, "ZYJH", ob);
             frmEleDetail.ultrgridRow = ultraGrid1.ActiveRow;
             frmEleDetail.ShowDialog(this);
+            frmEleDetail.Dispose();
+            frm.Dispose();
         }
     }
 

@@ -174,25 +174,21 @@ namespace Core.IxvoZa.Client.Report {
                             if (row.Table.Columns.Contains("CHECKNO")) {
                                 strHeatCode = Convert.ToString(row["CHECKNO"]);
                                 // A trailing "-2" on CHECKNO is stripped before truncation, so
-                                // "X-2" and "X" show as the same heat number. The check needs at
-                                // least two characters; a one-character value throws here and the
-                                // row's remaining fields are skipped.
-                                if (!string.IsNullOrEmpty(strHeatCode) && strHeatCode.Substring(strHeatCode.Length - 2, 2).Equals("-2")) {
+                                // "X-2" and "X" show as the same heat number.
+                                if (!string.IsNullOrEmpty(strHeatCode) && strHeatCode.EndsWith("-2")) {
                                     strHeatCode = strHeatCode.Substring(0, strHeatCode.Length - 2);
                                 }
-                                // The heat number column keeps only the first 10 characters; a
-                                // shorter value throws, the catch below swallows it, and the row
-                                // is still added with whatever was copied so far.
-                                nRow["炉号"] = strHeatCode.Substring(0, 10);
+                                // The heat number column keeps at most the first 10 characters; a
+                                // shorter value is shown whole.
+                                nRow["炉号"] = strHeatCode.Length > 10 ? strHeatCode.Substring(0, 10) : strHeatCode;
                             }
                             try {
                                 //厚度段数修改若是牌号为空，则取STEELNAME
                                 if (row.Table.Columns.Contains("HEATNO")) {
                                     strNO = Convert.ToString(row["HEATNO"]);
-                                    // strSteelGrade is declared outside the loop and only assigned
-                                    // on a match, so a heat missing from htAllHeatNo_Steel reuses
-                                    // the previous row's grade; strSteel carries over the same
-                                    // way.
+                                    // A heat missing from htAllHeatNo_Steel has no grade of its
+                                    // own and shows STEELNAME.
+                                    strSteelGrade = "";
                                     if (oTestAssay.htAllHeatNo_Steel.Contains(strNO)) {
                                         strSteelGrade = Convert.ToString(oTestAssay.htAllHeatNo_Steel[strNO]);
                                     }
@@ -386,7 +382,7 @@ namespace Core.IxvoZa.Client.Report {
         private void btn_Export_Click(object sender, EventArgs e) {
             // Export is skipped silently when no spreadsheet application is available.
             if (!reportCommon.ExcelInstalled()) return;
-            reportCommon.ExportDataWithSaveDialog(ref ultraGrid1, "内控成分不合格详细信息");
+            reportCommon.ExportDataWithSaveDialog(ref ultraGrid1, this.Text);
         }
 
         private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e) {
@@ -398,6 +394,8 @@ namespace Core.IxvoZa.Client.Report {
             LgIntegrationQuery.frmLgEleDetail frm = new LgIntegrationQuery.frmLgEleDetail(strHeatCode, LgIntegrationQuery.frmLgEleDetail.strSteelCode, "ZYJH", ob);
             frm.ultrgridRow = ultraGrid1.ActiveRow;
             frm.ShowDialog(this);
+            frm.Dispose();
+            frmTestAssary.Dispose();
         }
 
         protected override void Dispose(bool disposing) {

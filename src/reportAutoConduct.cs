@@ -1052,7 +1052,7 @@ namespace Core.IxvoZa.Client.Report {
 				iAll12_4					= iAll08_1 + iAll08_2 + iAll08_3 + iAll08_4;
 				iAll12_5					= iAll10_1 + iAll10_2 + iAll10_3 + iAll10_4;
 
-				// strMsg is set to "" here and not changed afterwards in this method.
+				// strMsg is set to "" here and takes the server's error after the query.
 				strMsg = "";
 				// proc_PercentCalc receives the total heats and the self-opened heats, which are
 				// total minus drained. For example, 40 heats with 3 drained passes (40, 37). Every
@@ -1192,10 +1192,11 @@ namespace Core.IxvoZa.Client.Report {
 				dt						= new DataTable();
 				pam.SourceDataTable		= dt;
 				this.ExecuteQueryToDataTable(pam, CoreInvokeType.Business);
+				strMsg					= pam.ReturnInfo;
 				ds						= new DataSet();
 				ds.Tables.Add(dt);
 				// ds is always a fresh DataSet with one table at this point, so this branch
-				// depends only on strMsg.
+				// depends only on strMsg, the server's error.
 				if (strMsg != "" || ds == null || ds.Tables.Count <= 0) {
 					MessageBox.Show("数据查询失败！\r\n" + strMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;

@@ -245,10 +245,10 @@ namespace Core.IxvoZa.Client.Report
                 // back 14 days.
                 DateTime dtStart = dtTemp.AddDays(1 - ultraDateTimeEditor1.DateTime.Day);
                 // The RHS query gets a window from seven days before the start month's 1st up to
-                // the 1st of the following month, in place of the From/To range.
+                // the 1st of the month after the end date's, in place of the From/To range.
                 dtTemp = dtStart.AddDays(-7);
                 string strWeekBegin = dtTemp.ToString("yyyy-MM-dd");
-                dtTemp = dtStart.AddMonths(1);
+                dtTemp = ultraDateTimeEditor2.DateTime.AddDays(1 - ultraDateTimeEditor2.DateTime.Day).AddMonths(1);
                 string strWeekEnd = dtTemp.ToString("yyyy-MM-dd");
 
                 #region 初始化
@@ -282,7 +282,7 @@ namespace Core.IxvoZa.Client.Report
             }
             catch (Exception exp)
             {
-                System.Diagnostics.Debug.WriteLine(exp.Message);
+                MessageBox.Show(exp.Message);
             }
         }
 
@@ -664,8 +664,7 @@ namespace Core.IxvoZa.Client.Report
                 decimal dKgdh2J = proc_Addition(new decimal[] { dKgdha02[1], dKgdhc02[1], dKgdhe02[1], dKgdhg02[1] });
                 decimal dKgdh2 = proc_Addition(new decimal[] { dKgdha02[0], dKgdhc02[0], dKgdhe02[0], dKgdhg02[0] });
 
-                // Stays empty here, so the failure branch below is reached only through the
-                // DataSet checks.
+                // Takes the server's error after the query, which the failure branch below shows.
                 string str_Error = "";
                 string strSql = "";
                 #region 生成统计语句
@@ -738,16 +737,16 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '吹损' 项目_2, '%' 单位, 9 ID, '"
-                    + proc_Division((dTLLA01[1] + dZGRLA01[1] + dWGLA01[1]), (dTLLA01[1] + dZGRLA01[1] + dWGLA01[1] - dKgla01[1])) + "' 当日_1, '"
-                    + proc_Division((dTLLA01[0] + dZGRLA01[0] + dWGLA01[0]), (dTLLA01[0] + dZGRLA01[0] + dWGLA01[0] - dKgla01[0])) + "' 累计_1, '"
-                    + proc_Division((dTLLC01[1] + dZGRLC01[1] + dWGLC01[1]), (dTLLC01[1] + dZGRLC01[1] + dWGLC01[1] - dKglc01[1])) + "' 当日_2, '"
-                    + proc_Division((dTLLC01[0] + dZGRLC01[0] + dWGLC01[0]), (dTLLC01[0] + dZGRLC01[0] + dWGLC01[0] - dKglc01[0])) + "' 累计_2, '"
-                    + proc_Division((dTLLE01[1] + dZGRLE01[1] + dWGLE01[1]), (dTLLE01[1] + dZGRLE01[1] + dWGLE01[1] - dKgle01[1])) + "' 当日_3, '"
-                    + proc_Division((dTLLE01[0] + dZGRLE01[0] + dWGLE01[0]), (dTLLE01[0] + dZGRLE01[0] + dWGLE01[0] - dKgle01[0])) + "' 累计_3, '"
-                    + proc_Division((dTLLG01[1] + dZGRLG01[1] + dWGLG01[1]), (dTLLG01[1] + dZGRLG01[1] + dWGLG01[1] - dKglg01[1])) + "' 当日_4, '"
-                    + proc_Division((dTLLG01[0] + dZGRLG01[0] + dWGLG01[0]), (dTLLG01[0] + dZGRLG01[0] + dWGLG01[0] - dKglg01[0])) + "' 累计_4, '"
-                    + proc_Division((dTLL1J + dZGRL1J + dWGL1J), (dTLL1J + dZGRL1J + dWGL1J - dKgla1J)) + "' 当日_5, '"
-                    + proc_Division((dTLL1 + dZGRL1 + dWGL1), (dTLL1 + dZGRL1 + dWGL1 - dKgla1)) + "' 累计_5 "
+                    + proc_Division((dTLLA01[1] + dZGRLA01[1] + dWGLA01[1]), (dTLLA01[1] + dZGRLA01[1] + dWGLA01[1] - dKgla01[1]) * 100) + "' 当日_1, '"
+                    + proc_Division((dTLLA01[0] + dZGRLA01[0] + dWGLA01[0]), (dTLLA01[0] + dZGRLA01[0] + dWGLA01[0] - dKgla01[0]) * 100) + "' 累计_1, '"
+                    + proc_Division((dTLLC01[1] + dZGRLC01[1] + dWGLC01[1]), (dTLLC01[1] + dZGRLC01[1] + dWGLC01[1] - dKglc01[1]) * 100) + "' 当日_2, '"
+                    + proc_Division((dTLLC01[0] + dZGRLC01[0] + dWGLC01[0]), (dTLLC01[0] + dZGRLC01[0] + dWGLC01[0] - dKglc01[0]) * 100) + "' 累计_2, '"
+                    + proc_Division((dTLLE01[1] + dZGRLE01[1] + dWGLE01[1]), (dTLLE01[1] + dZGRLE01[1] + dWGLE01[1] - dKgle01[1]) * 100) + "' 当日_3, '"
+                    + proc_Division((dTLLE01[0] + dZGRLE01[0] + dWGLE01[0]), (dTLLE01[0] + dZGRLE01[0] + dWGLE01[0] - dKgle01[0]) * 100) + "' 累计_3, '"
+                    + proc_Division((dTLLG01[1] + dZGRLG01[1] + dWGLG01[1]), (dTLLG01[1] + dZGRLG01[1] + dWGLG01[1] - dKglg01[1]) * 100) + "' 当日_4, '"
+                    + proc_Division((dTLLG01[0] + dZGRLG01[0] + dWGLG01[0]), (dTLLG01[0] + dZGRLG01[0] + dWGLG01[0] - dKglg01[0]) * 100) + "' 累计_4, '"
+                    + proc_Division((dTLL1J + dZGRL1J + dWGL1J), (dTLL1J + dZGRL1J + dWGL1J - dKgla1J) * 100) + "' 当日_5, '"
+                    + proc_Division((dTLL1 + dZGRL1 + dWGL1), (dTLL1 + dZGRL1 + dWGL1 - dKgla1) * 100) + "' 累计_5 "
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '钢铁料消耗' 项目_2, 'kg/t' 单位, 10 ID, '"
@@ -772,11 +771,11 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '作业率' 项目_2, '%' 单位, 12 ID, '"
-                    + proc_Division(480, dTimeLA01[1]) + "' 当日_1, '" + proc_Division(480, dTimeLA01[0]) + "' 累计_1, '"
-                    + proc_Division(480, dTimeLC01[1]) + "' 当日_2, '" + proc_Division(480, dTimeLC01[0]) + "' 累计_2, '"
-                    + proc_Division(480, dTimeLE01[1]) + "' 当日_3, '" + proc_Division(480, dTimeLE01[0]) + "' 累计_3, '"
-                    + proc_Division(480, dTimeLG01[1]) + "' 当日_4, '" + proc_Division(480, dTimeLG01[0]) + "' 累计_4, '"
-                    + proc_Division(1440, dTimeL1J) + "' 当日_5, '" + proc_Division(1440, dTimeL1) + "' 累计_5 "
+                    + proc_Division(480, dTimeLA01[1] * 100) + "' 当日_1, '" + proc_Division(480, dTimeLA01[0] * 100) + "' 累计_1, '"
+                    + proc_Division(480, dTimeLC01[1] * 100) + "' 当日_2, '" + proc_Division(480, dTimeLC01[0] * 100) + "' 累计_2, '"
+                    + proc_Division(480, dTimeLE01[1] * 100) + "' 当日_3, '" + proc_Division(480, dTimeLE01[0] * 100) + "' 累计_3, '"
+                    + proc_Division(480, dTimeLG01[1] * 100) + "' 当日_4, '" + proc_Division(480, dTimeLG01[0] * 100) + "' 累计_4, '"
+                    + proc_Division(1440, dTimeL1J * 100) + "' 当日_5, '" + proc_Division(1440, dTimeL1 * 100) + "' 累计_5 "
                     + "from dual"
                     + " union "
                     + "select '2#转炉' 项目_1, '生产炉数' 项目_2, '炉' 单位, 13 ID, '" + proc_ToString(iNbla02[1]) + "' 当日_1, '"
@@ -844,16 +843,16 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '吹损' 项目_2, ' %' 单位, 21 ID, '"
-                    + proc_Division((dTLLA02[1] + dZGRLA02[1] + dWGLA02[1]), (dTLLA02[1] + dZGRLA02[1] + dWGLA02[1] - dKgla02[1])) + "' 当日_1, '"
-                    + proc_Division((dTLLA02[0] + dZGRLA02[0] + dWGLA02[0]), (dTLLA02[0] + dZGRLA02[0] + dWGLA02[0] - dKgla02[0])) + "' 累计_1, '"
-                    + proc_Division((dTLLC02[1] + dZGRLC02[1] + dWGLC02[1]), (dTLLC02[1] + dZGRLC02[1] + dWGLC02[1] - dKglc02[1])) + "' 当日_2, '"
-                    + proc_Division((dTLLC02[0] + dZGRLC02[0] + dWGLC02[0]), (dTLLC02[0] + dZGRLC02[0] + dWGLC02[0] - dKglc02[0])) + "' 累计_2, '"
-                    + proc_Division((dTLLE02[1] + dZGRLE02[1] + dWGLE02[1]), (dTLLE02[1] + dZGRLE02[1] + dWGLE02[1] - dKgle02[1])) + "' 当日_3, '"
-                    + proc_Division((dTLLE02[0] + dZGRLE02[0] + dWGLE02[0]), (dTLLE02[0] + dZGRLE02[0] + dWGLE02[0] - dKgle02[0])) + "' 累计_3, '"
-                    + proc_Division((dTLLG02[1] + dZGRLG02[1] + dWGLG02[1]), (dTLLG02[1] + dZGRLG02[1] + dWGLG02[1] - dKglg02[1])) + "' 当日_4, '"
-                    + proc_Division((dTLLG02[0] + dZGRLG02[0] + dWGLG02[0]), (dTLLG02[0] + dZGRLG02[0] + dWGLG02[0] - dKglg02[0])) + "' 累计_4, '"
-                    + proc_Division((dTLL2J + dZGRL2J + dWGL2J), (dTLL2J + dZGRL2J + dWGL2J - dKgla2J)) + "' 当日_5, '"
-                    + proc_Division((dTLL2 + dZGRL2 + dWGL2), (dTLL2 + dZGRL2 + dWGL2 - dKgla2)) + "' 累计_5 "
+                    + proc_Division((dTLLA02[1] + dZGRLA02[1] + dWGLA02[1]), (dTLLA02[1] + dZGRLA02[1] + dWGLA02[1] - dKgla02[1]) * 100) + "' 当日_1, '"
+                    + proc_Division((dTLLA02[0] + dZGRLA02[0] + dWGLA02[0]), (dTLLA02[0] + dZGRLA02[0] + dWGLA02[0] - dKgla02[0]) * 100) + "' 累计_1, '"
+                    + proc_Division((dTLLC02[1] + dZGRLC02[1] + dWGLC02[1]), (dTLLC02[1] + dZGRLC02[1] + dWGLC02[1] - dKglc02[1]) * 100) + "' 当日_2, '"
+                    + proc_Division((dTLLC02[0] + dZGRLC02[0] + dWGLC02[0]), (dTLLC02[0] + dZGRLC02[0] + dWGLC02[0] - dKglc02[0]) * 100) + "' 累计_2, '"
+                    + proc_Division((dTLLE02[1] + dZGRLE02[1] + dWGLE02[1]), (dTLLE02[1] + dZGRLE02[1] + dWGLE02[1] - dKgle02[1]) * 100) + "' 当日_3, '"
+                    + proc_Division((dTLLE02[0] + dZGRLE02[0] + dWGLE02[0]), (dTLLE02[0] + dZGRLE02[0] + dWGLE02[0] - dKgle02[0]) * 100) + "' 累计_3, '"
+                    + proc_Division((dTLLG02[1] + dZGRLG02[1] + dWGLG02[1]), (dTLLG02[1] + dZGRLG02[1] + dWGLG02[1] - dKglg02[1]) * 100) + "' 当日_4, '"
+                    + proc_Division((dTLLG02[0] + dZGRLG02[0] + dWGLG02[0]), (dTLLG02[0] + dZGRLG02[0] + dWGLG02[0] - dKglg02[0]) * 100) + "' 累计_4, '"
+                    + proc_Division((dTLL2J + dZGRL2J + dWGL2J), (dTLL2J + dZGRL2J + dWGL2J - dKgla2J) * 100) + "' 当日_5, '"
+                    + proc_Division((dTLL2 + dZGRL2 + dWGL2), (dTLL2 + dZGRL2 + dWGL2 - dKgla2) * 100) + "' 累计_5 "
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '钢铁料消耗' 项目_2, 'kg/t' 单位, 22 ID, '"
@@ -878,11 +877,11 @@ namespace Core.IxvoZa.Client.Report
                     + "from dual"
                     + " union "
                     + "select '' 项目_1, '作业率' 项目_2, '%' 单位, 24 ID, '"
-                    + proc_Division(480, dTimeLA02[1]) + "' 当日_1, '" + proc_Division(480, dTimeLA02[0]) + "' 累计_1, '"
-                    + proc_Division(480, dTimeLC02[1]) + "' 当日_2, '" + proc_Division(480, dTimeLC02[0]) + "' 累计_2, '"
-                    + proc_Division(480, dTimeLE02[1]) + "' 当日_3, '" + proc_Division(480, dTimeLE02[0]) + "' 累计_3, '"
-                    + proc_Division(480, dTimeLG02[1]) + "' 当日_4, '" + proc_Division(480, dTimeLG02[0]) + "' 累计_4, '"
-                    + proc_Division(1440, dTimeL2J) + "' 当日_5, '" + proc_Division(1440, dTimeL2) + "' 累计_5 "
+                    + proc_Division(480, dTimeLA02[1] * 100) + "' 当日_1, '" + proc_Division(480, dTimeLA02[0] * 100) + "' 累计_1, '"
+                    + proc_Division(480, dTimeLC02[1] * 100) + "' 当日_2, '" + proc_Division(480, dTimeLC02[0] * 100) + "' 累计_2, '"
+                    + proc_Division(480, dTimeLE02[1] * 100) + "' 当日_3, '" + proc_Division(480, dTimeLE02[0] * 100) + "' 累计_3, '"
+                    + proc_Division(480, dTimeLG02[1] * 100) + "' 当日_4, '" + proc_Division(480, dTimeLG02[0] * 100) + "' 累计_4, '"
+                    + proc_Division(1440, dTimeL2J * 100) + "' 当日_5, '" + proc_Division(1440, dTimeL2 * 100) + "' 累计_5 "
                     + "from dual order by ID ";
                 #endregion
 
@@ -895,6 +894,7 @@ namespace Core.IxvoZa.Client.Report
                 System.Data.DataTable table = new DataTable();
                 clientper.SourceDataTable = table;
                 base.ExecuteQueryToDataTable(clientper, CoreInvokeType.FrameWork);
+                str_Error = clientper.ReturnInfo;
 
                 DataSet ds = new DataSet();
                 ds.Tables.Add(table);

@@ -253,12 +253,17 @@ namespace Core.IxvoZa.Client.Report
                 {
                     dsTemp = Core.IxvoZa.Client.lgBll.lgReport.LgBofReportCollection.returnDsOfBofForwardReport(new ClientParamWithSqlConditionAndOpenBase(returnSqlConditionList(), this.ob));
                 }
-                catch { }
+                catch (Exception exQuery)
+                {
+                    // A failed query leaves no old rows on screen.
+                    this.dataTable1.Rows.Clear();
+                    MessageBox.Show(exQuery.Message);
+                }
                 this.setDsData(dsTemp);
             }
             catch (Exception exTemp)
             {
-                System.Diagnostics.Debug.WriteLine(exTemp.Message);
+                MessageBox.Show(exTemp.Message);
             }
 
         }
@@ -281,7 +286,7 @@ namespace Core.IxvoZa.Client.Report
                         if (!string.IsNullOrEmpty(tempRow["Z_MN"].ToString()))
                         {
 
-                            if (tempRow["R_Mn"].ToString() != "" && (tempRow["Z_MN"].ToString()!="" || (Convert.ToDouble(tempRow["Z_MN"].ToString()) != 0.0)))
+                            if (tempRow["R_Mn"].ToString() != "" && Convert.ToDouble(tempRow["R_Mn"].ToString()) != 0.0)
                                 d = Convert.ToDouble(tempRow["Z_MN"].ToString()) / Convert.ToDouble(tempRow["R_Mn"].ToString()) * 100;
                         }
                         

@@ -243,7 +243,9 @@ namespace Core.IxvoZa.Client.Report
             }
             catch (Exception e)
             {
-                Debug.WriteLine(e.Message);
+                // A failed query leaves no old rows on screen.
+                this.dataTable1.Rows.Clear();
+                MessageBox.Show(e.Message);
             }
         }
 

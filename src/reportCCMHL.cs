@@ -90,7 +90,7 @@ namespace Core.IxvoZa.Client.Report
                 // grand total. Sorting on these raw codes before DECODE keeps the crews, subtotal
                 // and percent in that order. Paired _S1/_S2 fields count 2 when both are set and 1
                 // when either is, so records with (S1 only) and (S1+S2) give 1+2=3. Percent is
-                // ROUND(count/总计*100,2), e.g. 3 of 12 gives 25.
+                // ROUND(count/总计*100,2), e.g. 3 of 12 gives 25, and empty when 总计 is 0.
                 string Sql = @"WITH SJ AS (SELECT TO_DATE('"+ beginTime + @"','YYYY-MM-DD HH24:MI:SS') AS BTIME,TO_DATE('"+ endTime + @"','YYYY-MM-DD HH24:MI:SS') AS ETIME FROM DUAL),
 M AS(
    SELECT T.SHIFTCODE,T.STATIONCODE,
@@ -134,20 +134,27 @@ SELECT DECODE(STATIONCODE,'01','1#机','02','2#机',STATIONCODE) STATIONCODE,
 SELECT STATIONCODE,
   SHIFTCODE,""换水口"",""液面波动"",""钢水粘"",""偏流"",""大包流不下"",""节奏紧"",""温度高"",""总计""
  FROM A UNION
-SELECT STATIONCODE,'6' SHIFTCODE,ROUND(""换水口""/""总计""*100,2),ROUND(""液面波动""/""总计""*100,2),ROUND(""钢水粘""/""总计""*100,2),
-       ROUND(""偏流""/""总计""*100,2),ROUND(""大包流不下""/""总计""*100,2),ROUND(""节奏紧""/""总计""*100,2),ROUND(""温度高""/""总计""*100,2),100 ""总计""
+SELECT STATIONCODE,'6' SHIFTCODE,ROUND(""换水口""/NULLIF(""总计"",0)*100,2),ROUND(""液面波动""/NULLIF(""总计"",0)*100,2),ROUND(""钢水粘""/NULLIF(""总计"",0)*100,2),
+       ROUND(""偏流""/NULLIF(""总计"",0)*100,2),ROUND(""大包流不下""/NULLIF(""总计"",0)*100,2),ROUND(""节奏紧""/NULLIF(""总计"",0)*100,2),ROUND(""温度高""/NULLIF(""总计"",0)*100,2),100 ""总计""
 FROM A WHERE SHIFTCODE = '5'
 UNION
 SELECT '合计','0',SUM(""换水口""),SUM(""液面波动""),SUM(""钢水粘""),SUM(""偏流""),SUM(""大包流不下""),SUM(""节奏紧""),SUM(""温度高""),SUM(""总计"") ""总计"" FROM A WHERE SHIFTCODE = '5'
 UNION
-SELECT '合计','6',ROUND(SUM(""换水口"")/SUM(""总计"")*100,2) ""换水口"",ROUND(SUM(""液面波动"")/SUM(""总计"")*100,2)""液面波动"",ROUND(SUM(""钢水粘"")/SUM(""总计"")*100,2) ""钢水粘"",ROUND(SUM(""偏流"")/SUM(""总计"")*100,2) ""偏流""
-            ,ROUND(SUM(""大包流不下"")/SUM(""总计"")*100,2) ""大包流不下"",ROUND(SUM(""节奏紧"")/SUM(""总计"")*100,2) ""节奏紧"",ROUND(SUM(""温度高"")/SUM(""总计"")*100,2) ""温度高"",100 ""总计""
+SELECT '合计','6',ROUND(SUM(""换水口"")/NULLIF(SUM(""总计""),0)*100,2) ""换水口"",ROUND(SUM(""液面波动"")/NULLIF(SUM(""总计""),0)*100,2)""液面波动"",ROUND(SUM(""钢水粘"")/NULLIF(SUM(""总计""),0)*100,2) ""钢水粘"",ROUND(SUM(""偏流"")/NULLIF(SUM(""总计""),0)*100,2) ""偏流""
+            ,ROUND(SUM(""大包流不下"")/NULLIF(SUM(""总计""),0)*100,2) ""大包流不下"",ROUND(SUM(""节奏紧"")/NULLIF(SUM(""总计""),0)*100,2) ""节奏紧"",ROUND(SUM(""温度高"")/NULLIF(SUM(""总计""),0)*100,2) ""温度高"",100 ""总计""
 FROM A
 ) T1
 ORDER BY T1.STATIONCODE,T1.SHIFTCODE";
                 CommonClientToServer TransferInfo = new CommonClientToServer();
                 TransferInfo.ob = ob;
                 DataSet qResult = TransferInfo.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBExecute", "doSimpleQuery", Sql, ref errMsg);
+                if (errMsg != "")
+                {
+                    // A failed query leaves no old rows on screen.
+                    dataTable1.Rows.Clear();
+                    MessageBox.Show("查询错误," + errMsg);
+                    return;
+                }
                 if (qResult != null && qResult.Tables.Count > 0)
                 {
                     // Cleared before the empty check so that an empty result leaves an empty grid
@@ -177,18 +184,14 @@ ORDER BY T1.STATIONCODE,T1.SHIFTCODE";
                         }
                     }
                 }
-                // The row indexes assume each caster returns four crew rows, then its subtotal
-                // ('5') and percentage ('6'), with the '合计' rows last: 0-3 crews of 1#, 4
-                // subtotal, 5 percent, 6-9 crews of 2#, 10 subtotal, 11 percent, 12 grand total,
-                // 13 grand percent. A crew with no records shifts every later row, and with fewer
-                // than 14 rows the indexer throws and the catch below shows the message.
-                ultraGrid1.Rows[4].Appearance.BackColor=Color.Red;
-                ultraGrid1.Rows[10].Appearance.BackColor = Color.Red;
-                // Khaki marks the percentage rows (5, 11, 13); row 12, the grand total, keeps the
-                // default colour.
-                ultraGrid1.Rows[5].Appearance.BackColor = Color.Khaki;
-                ultraGrid1.Rows[11].Appearance.BackColor = Color.Khaki;
-                ultraGrid1.Rows[13].Appearance.BackColor = Color.Khaki;
+                // Red marks each caster's subtotal row ('小计') and khaki the percentage rows
+                // ('比例%'), found by their label, as a crew with no records leaves out its row;
+                // the grand total keeps the default colour.
+                foreach (UltraGridRow row in ultraGrid1.Rows)
+                {
+                    if (Convert.ToString(row.Cells["shiftcode"].Value) == "小计") row.Appearance.BackColor = Color.Red;
+                    if (Convert.ToString(row.Cells["shiftcode"].Value) == "比例%") row.Appearance.BackColor = Color.Khaki;
+                }
             }
             catch (Exception ex)
             {

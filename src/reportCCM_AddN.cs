@@ -751,7 +751,7 @@ namespace Core.IxvoZa.Client.Report
             }
             catch (Exception ex)
             {
-                Debug.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
         private void proc_UnitCalc(ref DataTable table,ref int[] iCalc)
@@ -782,7 +782,8 @@ namespace Core.IxvoZa.Client.Report
                                 double N = Convert.ToString(dr["N"]) == "" ? 0 : Convert.ToDouble(dr["N"]);
                                 if(fN - N > 0.0015)
                                 {
-                                    iCalc[1]++;
+                                    iCalc[0]++;
+                                    if (Convert.ToString(dr["BECURR"]) == "1") iCalc[1]++;
                                 }
                             }
                         }
@@ -921,6 +922,7 @@ namespace Core.IxvoZa.Client.Report
                 table = new DataTable();
                 cp.SourceDataTable = table;
                 ExecuteQueryToDataTable(cp, CoreInvokeType.NormalInvoke);
+                _GridName = cp.ReturnInfo;
                 DataSet dsResult = new DataSet();
                 dsResult.Tables.Add(table);
 
@@ -1201,7 +1203,9 @@ namespace Core.IxvoZa.Client.Report
             }
             catch (Exception ex)
             {
+                // A value or limit that is not a number cannot be judged within the standard.
                 Debug.WriteLine(ex.Message);
+                return -1;
             }
             return 0;
         }
@@ -1486,9 +1490,11 @@ namespace Core.IxvoZa.Client.Report
 
                 arrMehtodNames.Add("reportCCM_AddN.Select");
                 arrWhere.Add(strTableName);
-                arrWhere.Add(strD);
+                arrWhere.Add(strMonth);
                 arrWhere.Add(strTableName);
+                arrWhere.Add(strMonth);
                 arrWhere.Add(strD);
+                arrWhere.Add(strM);
 
                 CoreClientParam cp = new CoreClientParam();
                 DataTable table = new DataTable();

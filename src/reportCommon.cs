@@ -150,6 +150,8 @@ namespace Core.IxvoZa.Client.Report
             // The caption arrays run in parallel with strCaptionFromColumns, and iStartX, iWidth,
             // iOffsetY, iHeight and iPlainText run in parallel with strColumns. Each must be at
             // least as long as its key array, or the loop throws and the message box reports it.
+            Microsoft.Office.Interop.Excel.ApplicationClass myExcel = null;
+            Microsoft.Office.Interop.Excel.Workbook myWorkbook = null;
             try
             {
 
@@ -179,7 +181,7 @@ namespace Core.IxvoZa.Client.Report
                 // into the copy.
                 File.SetAttributes(strFileName, FileAttributes.Normal);
 
-                Microsoft.Office.Interop.Excel.ApplicationClass myExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
+                myExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
                 if (myExcel == null)
                 {
@@ -190,7 +192,7 @@ namespace Core.IxvoZa.Client.Report
                 // quit.
                 myExcel.Visible = false;
 
-                Microsoft.Office.Interop.Excel.Workbook myWorkbook = myExcel.Workbooks.Open
+                myWorkbook = myExcel.Workbooks.Open
                     (strFileName, Missing.Value, Missing.Value, Missing.Value,
                      Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                      Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -271,6 +273,23 @@ namespace Core.IxvoZa.Client.Report
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                // After a failure Excel is still running: the copy is closed unsaved, Excel quits
+                // and is released, so no hidden instance stays behind.
+                if (myExcel != null)
+                {
+                    try
+                    {
+                        if (myWorkbook != null) myWorkbook.Close(false, Missing.Value, Missing.Value);
+                        myExcel.Quit();
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myExcel);
+                    }
+                    catch
+                    {
+                    }
+                }
             }
         }
 
@@ -1022,7 +1041,7 @@ namespace Core.IxvoZa.Client.Report
             }
             else
             {
-                info.Create();
+                info.Create().Close();
             }
             // Jet 4.0 only handles the .xls format, and the provider is 32-bit.
             string strCn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + ";Extended ProPerties=Excel 8.0;";
@@ -1044,8 +1063,8 @@ namespace Core.IxvoZa.Client.Report
                 {
                     if (!string.IsNullOrEmpty(EachField.Header.Caption) && !EachField.Hidden)
                     {
-                        // The closing parenthesis is added only when the last grid column is
-                        // itself included.
+                        // The closing parenthesis is added here when the last grid column is
+                        // itself included, else after the loop.
                         if (fc == ultGrid.DisplayLayout.Bands[0].Columns.Count - 1)
                         {
                             if (EachField.DataType.ToString() == "System.Double")
@@ -1055,7 +1074,7 @@ namespace Core.IxvoZa.Client.Report
                         }
                         else
                         {
-                            if (EachField.DataType.ToString() == "System.Dublue")
+                            if (EachField.DataType.ToString() == "System.Double")
                                 strSql = strSql + EachField.Key.ToString() + " number,";
                             else
                                 strSql = strSql + EachField.Key.ToString() + " varchar(20),";
@@ -1063,12 +1082,13 @@ namespace Core.IxvoZa.Client.Report
                     }
                     fc++;
                 }
+                if (strSql.EndsWith(",")) strSql = strSql.Substring(0, strSql.Length - 1) + ")";
                 thisComm.CommandText = strSql;
                 thisComm.ExecuteNonQuery();
                 //写入数据 
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    strSql = "INSERT INTO sheet1 VALUES(";
+                    strSql = "INSERT INTO BOFTABLE VALUES(";
                     thisComm.Parameters.Clear();
                     int j = 0;
                     // j advances for every grid column, so ItemArray[j] assumes ds columns are in
@@ -1085,13 +1105,14 @@ namespace Core.IxvoZa.Client.Report
 
                             // OLE DB binds "?" markers by position, so the @p names are only
                             // labels and the order in which parameters are added is what counts.
-                            if (EachField.DataType.ToString() == "System.Dublue")
+                            if (EachField.DataType.ToString() == "System.Double")
                                 thisComm.Parameters.AddWithValue("@p" + j, strValue.Length > 0 ? (object)strValue : DBNull.Value);
                             else
                                 thisComm.Parameters.AddWithValue("@p" + j, isnull(strValue));
                         }
                         j++;
                     }
+                    if (strSql.EndsWith(",")) strSql = strSql.Substring(0, strSql.Length - 1) + ")";
                     thisComm.CommandText = strSql;
                     thisComm.ExecuteNonQuery();
                 }

@@ -1286,8 +1286,7 @@ namespace Core.IxvoZa.Client.Report
                 #endregion
 
                 #region 报表数据
-                // strError is never assigned, so the failure check further down depends only on
-                // ds.
+                // strError takes the server's error, which the failure check further down shows.
                 string strError = "";
                 List<string> lstRows = new List<string>();
                 // Each row fills the columns in this order: shift 1 current, shift 1 month, and so
@@ -1399,11 +1398,12 @@ namespace Core.IxvoZa.Client.Report
                 // The server runs the text as one query. The result lands in dt through
                 // SourceDataTable.
                 ExecuteQueryToDataTable(parmQuery, CoreInvokeType.Localhost);
+                strError = parmQuery.ReturnInfo;
                 DataSet ds = new DataSet();
                 ds.Tables.Add(dt);
 
-                // ds is always created with the one table added, so this branch does not catch an
-                // empty or failed result. An empty dt simply clears the grid.
+                // ds is always created with the one table added, so this branch catches a failed
+                // result through strError only. An empty dt simply clears the grid.
                 if (strError != "" || ds == null || ds.Tables.Count <= 0)
                 {
                     MessageBox.Show("数据查询失败！\r\n" + strError, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1774,18 +1774,18 @@ namespace Core.IxvoZa.Client.Report
                 // giving the last day of that month. An end on the 10th of a 31-day month gives
                 // the 31st, with the end time kept.
                 strMonthEnd = ultraDateTimeEditor2.DateTime.AddDays(1 - ultraDateTimeEditor2.DateTime.Day).AddMonths(1).AddDays(-1).ToString("yyyyMMddHHmmss");
-                // strBegin and strEnd both come from the start date's month only. A range that
-                // crosses into the next month still uses the first month's bounds for the unit
-                // queries.
+                // strBegin is the 1st of the start date's month and strEnd the last day of the end
+                // date's month, so a range that crosses into the next month reaches its heats in
+                // the unit queries.
                 strBegin = ultraDateTimeEditor1.DateTime.AddDays(1 - ultraDateTimeEditor1.DateTime.Day).ToString("yyyy-MM-dd");
-                strEnd = ultraDateTimeEditor1.DateTime.AddDays(1 - ultraDateTimeEditor1.DateTime.Day).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+                strEnd = ultraDateTimeEditor2.DateTime.AddDays(1 - ultraDateTimeEditor2.DateTime.Day).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
                 // dt is the 1st of the start date's month, with the time kept.
                 DateTime dt = ultraDateTimeEditor1.DateTime.AddDays(1 - ultraDateTimeEditor1.DateTime.Day);
                 // The RH window opens 7 days before that month's 1st and closes on the 1st of the
-                // next month. A heat treated at RH shortly before the month began can therefore
-                // still be found.
+                // month after the end date's. A heat treated at RH shortly before the month began
+                // can therefore still be found.
                 string strBegin7 = dt.AddDays(-7).ToString("yyyy-MM-dd");
-                string strEnd7 = dt.AddMonths(1).ToString("yyyy-MM-dd");
+                string strEnd7 = ultraDateTimeEditor2.DateTime.AddDays(1 - ultraDateTimeEditor2.DateTime.Day).AddMonths(1).ToString("yyyy-MM-dd");
 
                 // The caches must be cleared before proc_Collect. proc_Collect keeps the first
                 // value it sees for each heat, so stale entries from an earlier query would

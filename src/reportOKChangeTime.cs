@@ -49,12 +49,12 @@ namespace Core.IxvoZa.Client.Report
 
                 string startTime = ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd");
                 // The end date is moved one day forward so that records from the whole last
-                // selected day meet optdate <= trunc(end).
+                // selected day, and none of the next, meet optdate < trunc(end).
                 string endTime = ultraDateTimeEditor2.DateTime.AddDays(1).ToString("yyyy-MM-dd");
                  
                 // The inner Format builds the to_date template, still holding {0}/{1}, and the
                 // outer Format fills in the two date strings.
-                string 英文 = string.Format(string.Format(" and a.optdate >= trunc({0})  and a.optdate <= trunc({1})", "to_date('{0}','yyyy-mm-dd')", "to_date('{1}','yyyy-mm-dd')"), startTime, endTime);
+                string 英文 = string.Format(string.Format(" and a.optdate >= trunc({0})  and a.optdate < trunc({1})", "to_date('{0}','yyyy-mm-dd')", "to_date('{1}','yyyy-mm-dd')"), startTime, endTime);
                  
                 英文 +=  " and waitmouldtime > 15 ";//等模时间超过15分钟
   

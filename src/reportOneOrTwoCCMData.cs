@@ -138,11 +138,13 @@ namespace Core.IxvoZa.Client.Report
                     }                  
                     break;                
                 case "Save":
-                    // The re-query runs even when SaveData returned early after a validation
-                    // message. Unsaved edits to the row are then replaced by the reloaded data.
-                    SaveData();
-                    proc_Query();
-                    JJBStaticFunction.SetRowEdit(ultraGrid1);
+                    // The grid is re-queried only after a save the server took. After a message
+                    // the edits stay in the row for the user to correct.
+                    if (SaveData())
+                    {
+                        proc_Query();
+                        JJBStaticFunction.SetRowEdit(ultraGrid1);
+                    }
                     break;
                 case "Export":
                     // Export stops quietly when the check reports Excel is not installed.
@@ -240,8 +242,10 @@ namespace Core.IxvoZa.Client.Report
        /// <summary>
         /// 保存修改数据
         /// </summary>
-        private void SaveData()
+        /// <returns>false after a message, when the row was not saved</returns>
+        private bool SaveData()
         {
+            bool bSaved = true;
             try
             {
                 // Commits any pending cell edit into the bound table, so the Text reads below see
@@ -258,7 +262,7 @@ namespace Core.IxvoZa.Client.Report
                     if (bz != "早" && bz != "中" && bz != "晚") 
                     {
                         MessageBox.Show("请输入正确的班组！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
 
                     string bb = ultraGrid1.ActiveRow.Cells["BB"].Text;
@@ -266,7 +270,7 @@ namespace Core.IxvoZa.Client.Report
                     if (bb != "甲" && bb != "乙" && bb != "丙" && bb != "丁")
                     {
                         MessageBox.Show("请输入正确的班别！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     string bzbb = getBZBB(bz,bb);                    
 
@@ -380,7 +384,7 @@ namespace Core.IxvoZa.Client.Report
                     catch
                     {
                         MessageBox.Show("中包渣厚字段请输入数字。");
-                        return;
+                        return false;
                     }
 
 
@@ -474,7 +478,8 @@ namespace Core.IxvoZa.Client.Report
                     paralist1.Add(HEATNO);
                     DataSet ds = comm.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", paralist1, ref Errmsg);
 
-                    // When the lookup reports an error, nothing is saved and no message is shown.
+                    bSaved = false;
+                    // When the lookup reports an error, nothing is saved and the error is shown.
                     if (Errmsg == "")
                     {
                         if (ds.Tables[0].Rows.Count == 0)
@@ -491,6 +496,7 @@ namespace Core.IxvoZa.Client.Report
                             // Marks the table clean only after the server confirms the save. After
                             // a failure the edits stay pending in the grid.
                             dataTable1.AcceptChanges();
+                            bSaved = true;
                             JJBStaticFunction.SetRowEdit(ultraGrid1);
                             // Nothing in this method assigns ReturnCorridSet, so it stays empty
                             // and no message is shown here.
@@ -503,6 +509,10 @@ namespace Core.IxvoZa.Client.Report
                         }
 
                     }
+                    else
+                    {
+                        MessageBox.Show("保存失败！\r\n" + Errmsg, "错误");
+                    }
                     // Deactivates the current cell, so a later edit starts a fresh edit cycle.
                     if (ultraGrid1.ActiveCell != null)
                         ultraGrid1.ActiveCell.Activated = false;
@@ -510,10 +520,12 @@ namespace Core.IxvoZa.Client.Report
             }
             catch (System.Exception ee)
             {
-                // Any exception while saving is written only to the console. The user sees no
-                // message, and the Save case then re-queries, which reloads the grid.
+                // Any exception while saving is shown, and the edits stay in the grid.
                 Console.WriteLine(ee.ToString());
+                MessageBox.Show("保存失败！\r\n" + ee.Message, "错误");
+                return false;
             }
+            return bSaved;
         }
         //班别getBB
         private string getBB(string shiftcode)

@@ -84,9 +84,9 @@ namespace Core.IxvoZa.Client.Report
                 }
 
                 // The filter below parses these strings with the 'yyyy-MM-dd HH24:mi:ss' mask, so
-                // they must render in that form.
-                string beginDate = ultraDateTimeEditor1.Value.ToString();
-                string endDate = ultraDateTimeEditor2.Value.ToString();
+                // they are written in that form, whatever the regional date format.
+                string beginDate = ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd HH:mm:ss");
+                string endDate = ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd HH:mm:ss");
 
                 StrWhere = " where isvAlid = '1' and to_date(UPLOAD_DATE,'yyyy-MM-dd HH24:mi:ss') BETWEEN to_date('{0}','yyyy-MM-dd HH24:mi:ss') and to_date('{1}','yyyy-MM-dd HH24:mi:ss')";
                 StrWhere = string.Format(StrWhere, beginDate, endDate);
@@ -106,11 +106,11 @@ namespace Core.IxvoZa.Client.Report
                 p.SourceDataTable = sourceTable;
 
                 this.ExecuteQueryToDataTable(p, CoreInvokeType.InvokeMethod);
+                // Old rows are cleared before the result is read, so an empty result leaves an
+                // empty table, not the previous one.
+                dataTable1.Rows.Clear();
                 if (sourceTable != null && sourceTable.Rows.Count > 0)
                 {
-                    // Old rows are cleared only when the query returns data. An empty result
-                    // leaves the previous table on screen.
-                    dataTable1.Rows.Clear();
 
                     string[] flowNo = new string[]{"FLOW01","FLOW02","FLOW03","FLOW04","FLOW05","FLOW00"};
                     string[] flowName = new string[] {"一流", "二流", "三流","四流","五流","合计"};

@@ -426,7 +426,7 @@ namespace Core.IxvoZa.Client.Report
             finally
             {
                 if (!bFirst)
-                    bFirst = false;
+                    bFirst = true;
             }
         }
 

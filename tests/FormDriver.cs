@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -93,6 +94,17 @@ namespace Core.IxvoZa.Client.Report.Tests
                 CollectionAssert.AreEqual(heats.ToList(), grid.Rows.Select(r => r.Cells["HEATNO"].Text).ToList(), heats.Key);
             }
             form.Close();
+        }
+
+        /// <summary>Runs the action while the server's database can't be reached (it names a database
+        /// that does not exist), answering each message box with OK; returns their texts.</summary>
+        public static List<string> ServerDown(Action action)
+        {
+            ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["Report"];
+            string before = setting.ConnectionString;
+            setting.ConnectionString = before + ";Database=no_such_database";
+            try { return Answering(action); }
+            finally { setting.ConnectionString = before; }
         }
 
         /// <summary>Runs the action, answering each message box with the given button.</summary>

@@ -100,6 +100,23 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
+        public void Open_ShowsAShortHeatCodeWhole_AndAHeatWithoutGradeByItsOwnSteel()
+        {
+            // As a parent may hand them: a check number under ten characters, and a heat its
+            // heat-to-grade table lacks (14A0000003, Q235B, after 14A0000002 of Q345B).
+            frmUnqualifiedElementsInfo form = (frmUnqualifiedElementsInfo)ElementsInfoExample.Create(new CoreFS.CA06.OpeBase(), false, new DateTime(2014, 3, 1), new DateTime(2014, 3, 31), "N");
+            ((System.Data.DataRow)form.alist[2])["CHECKNO"] = "14A03-2";
+            ((reportAcceptabilityofElement)form.Tag).htAllHeatNo_Steel.Remove("14A0000003");
+            form.Show();
+            UltraGridRow row = Get<UltraGrid>(form, "ultraGrid1").Rows[2];
+            CollectionAssert.AreEqual(new[] { "14A03", "Q235B", "BOF-CCM", "2014-03-12 23:00:00", "丙" },
+                new[] { "炉号", "牌号", "作业路径", "化验时间", "班组" }.Select(k => row.Cells[k].Text).ToArray());
+            // Judged by Q235B's standard: within it.
+            Assert.IsFalse(RedCells(Get<UltraGrid>(form, "ultraGrid1")).Any(c => c.StartsWith("2 ")));
+            form.Close();
+        }
+
+        [TestMethod]
         public void DoubleClick_ShowsTheHeatsElementsWithItsGradesStandard()
         {
             Form form = Open(false, "N");

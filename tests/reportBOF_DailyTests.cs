@@ -52,16 +52,16 @@ namespace Core.IxvoZa.Client.Report.Tests
         public void Query_RatesFollowChargeAndSteel()
         {
             UltraGrid grid = Get<UltraGrid>(Queried(), "ultraGrid1");
-            // 吹损 = (charge - steel) / charge: 1#转炉 crew 1 in the day (135 - 118) / 135, whole
+            // 吹损 = (charge - steel) / charge in %: 1#转炉 crew 1 in the day (135 - 118) / 135, whole
             // range (380 - 336) / 380; no charge gives an empty cell.
             string[] loss = Cells(grid, 9);
-            Assert.AreEqual("0.13", loss[0]);
+            Assert.AreEqual("12.59", loss[0]);
             Assert.AreEqual("", loss[2]);
-            Assert.AreEqual("0.12", loss[9]);
-            // 钢铁料消耗 = charge * 1000 / steel (kg/t); 作业时间 and 作业率 (time / 1440 for the day).
+            Assert.AreEqual("11.58", loss[9]);
+            // 钢铁料消耗 = charge * 1000 / steel (kg/t); 作业时间 and 作业率 (time / 1440 for the day, in %).
             Assert.AreEqual("1130.95", Cells(grid, 10)[9]);
             Assert.AreEqual("114.00", Cells(grid, 11)[9]);
-            Assert.AreEqual("0.08", Cells(grid, 12)[9]);
+            Assert.AreEqual("7.92", Cells(grid, 12)[9]);
         }
 
         [TestMethod]
@@ -82,7 +82,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         [TestMethod]
         public void Query_GivesAPeriodTheSameFiguresWhetherOrNotAnotherWasQueriedFirst()
         {
-            // 25 March to 30 April: 09043001 only, and no RH treatment in the RH window (22 Feb to 1 April).
+            // 25 March to 30 April: 09043001 only, with its RH treatment in the RH window (22 Feb to 1 May).
             DateTime from = new DateTime(2009, 3, 25), to = new DateTime(2009, 4, 30, 23, 59, 59);
             reportBOF_Daily fresh = Open(from, to), after = Queried();
             fresh.ToolBar_Click(null, "Query");
@@ -90,8 +90,8 @@ namespace Core.IxvoZa.Client.Report.Tests
             Get<UltraDateTimeEditor>(after, "ultraDateTimeEditor2").DateTime = to;
             after.ToolBar_Click(null, "Query");
             UltraGrid grid = Get<UltraGrid>(after, "ultraGrid1");
-            // 1#转炉 crew 1: no RH heat, the converter's alloy only.
-            Assert.AreEqual("0 1.00", Cells(grid, 3)[1] + " " + Cells(grid, 7)[1]);
+            // 1#转炉 crew 1: one RH heat, the converter's alloy and the RH's.
+            Assert.AreEqual("1 1.30", Cells(grid, 3)[1] + " " + Cells(grid, 7)[1]);
             for (int id = 1; id <= 24; id++)
                 CollectionAssert.AreEqual(Cells(Get<UltraGrid>(fresh, "ultraGrid1"), id), Cells(grid, id), "row " + id);
         }

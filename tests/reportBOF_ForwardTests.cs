@@ -33,6 +33,10 @@ namespace Core.IxvoZa.Client.Report.Tests
             Assert.AreEqual("36", grid.Rows[1].Cells["RETURN"].Text);
             Assert.AreEqual("中", grid.Rows[1].Cells["BC"].Text);
             Assert.AreEqual("0", grid.Rows[2].Cells["RETURN"].Text);
+
+            // The server can't be reached: its error is shown, the old rows are gone.
+            Assert.AreEqual(1, ServerDown(() => form.ToolBar_Click(null, "Query")).Count);
+            Assert.AreEqual(0, grid.Rows.Count);
             form.Close();
         }
 

@@ -35,6 +35,10 @@ namespace Core.IxvoZa.Client.Report.Tests
             Assert.AreEqual("0.06", grid.Rows[1].Cells["Z_C"].Text);
             Assert.AreEqual("0", grid.Rows[2].Cells["TIME"].Text);
             Assert.AreEqual("", grid.Rows[2].Cells["PLANSTEEL"].Text);
+
+            // The server can't be reached: its error is shown, the old rows are gone.
+            Assert.AreEqual(1, ServerDown(() => form.ToolBar_Click(null, "Query")).Count);
+            Assert.AreEqual(0, grid.Rows.Count);
             form.Close();
         }
 

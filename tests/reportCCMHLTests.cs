@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -50,6 +51,42 @@ namespace Core.IxvoZa.Client.Report.Tests
             foreach (int i in new[] { 5, 11, 13 })
                 Assert.AreEqual(Color.Khaki, grid.Rows[i].Appearance.BackColor);
             Assert.AreEqual(Activation.ActivateOnly, grid.Rows[0].Activation);
+        }
+
+        [TestMethod]
+        public void Query_OfAShortRange_ColoursTheSubtotalsAndPercentagesByTheirLabel()
+        {
+            reportCCMHL form = Open(new DateTime(2003, 3, 1), new DateTime(2003, 3, 9));
+            UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
+            // Caster 01 without 丁 (its heat is on the 9th, after the end bound), no caster 02.
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            CollectionAssert.AreEqual(new[] { "甲班", "乙班", "丙班", "小计", "比例%", "", "比例%" }, grid.Rows.Select(r => r.Cells["shiftcode"].Text).ToList());
+            CollectionAssert.AreEqual(new[] { 3 }, grid.Rows.Where(r => r.Appearance.BackColor == Color.Red).Select(r => r.Index).ToList());
+            CollectionAssert.AreEqual(new[] { 4, 6 }, grid.Rows.Where(r => r.Appearance.BackColor == Color.Khaki).Select(r => r.Index).ToList());
+
+            // Only 丁's heat without events: a subtotal of 0 gives empty percentages.
+            Get<UltraDateTimeEditor>(form, "dtpBegin").DateTime = new DateTime(2003, 3, 9);
+            Get<UltraDateTimeEditor>(form, "dtpEnd").DateTime = new DateTime(2003, 3, 10);
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            CollectionAssert.AreEqual(new[]
+            {
+                "1#机,丁班,0,0,0,0,0,0,0,0",
+                "1#机,小计,0,0,0,0,0,0,0,0",
+                "1#机,比例%,,,,,,,,100",
+                "合计,,0,0,0,0,0,0,0,0",
+                "合计,比例%,,,,,,,,100",
+            }, grid.Rows.Select(Line).ToList());
+        }
+
+        [TestMethod]
+        public void Query_ThatTheServerFails_ShowsItsErrorAndNoOldRows()
+        {
+            reportCCMHL form = Open(new DateTime(2003, 3, 1), new DateTime(2003, 3, 31));
+            form.ToolBar_Click(null, "Query");
+            List<string> messages = ServerDown(() => form.ToolBar_Click(null, "Query"));
+            Assert.AreEqual(1, messages.Count);
+            StringAssert.StartsWith(messages[0], "查询错误,");
+            Assert.AreEqual(0, Get<UltraGrid>(form, "ultraGrid1").Rows.Count);
         }
 
         [TestMethod]

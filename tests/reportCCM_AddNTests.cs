@@ -22,16 +22,16 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
-        public void Query_CountsTheNitrogenPickUpsOfTheEndDayPerCasterAndCrew()
+        public void Query_CountsTheNitrogenPickUpsOfTheEndDayAndTheRangePerCasterAndCrew()
         {
             reportCCM_AddN form = Open(new DateTime(2010, 3, 1), new DateTime(2010, 3, 15));
             Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
 
             UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
             CollectionAssert.AreEqual(new[] { "1#机", "2#机", "3#机" }, grid.Rows.Select(r => r.Cells["项目"].Text).ToList());
-            // 当期/月累 of 甲, 乙, 丙, 丁 and the workshop; the form never counts 月累.
-            CollectionAssert.AreEqual(new[] { "1", "0", "1", "0", "0", "0", "0", "0", "2", "0" }, Cells(grid, "1#机"));
-            CollectionAssert.AreEqual(new[] { "0", "0", "1", "0", "0", "0", "0", "0", "1", "0" }, Cells(grid, "2#机"));
+            // 当期 (the end day) / 月累 (the range) of 甲, 乙, 丙, 丁 and the workshop.
+            CollectionAssert.AreEqual(new[] { "1", "2", "1", "1", "0", "0", "0", "0", "2", "3" }, Cells(grid, "1#机"));
+            CollectionAssert.AreEqual(new[] { "0", "0", "1", "1", "0", "0", "0", "0", "1", "1" }, Cells(grid, "2#机"));
             Assert.IsTrue(Cells(grid, "3#机").All(s => s == "0"));
             // The assays gave the heats their grades, and the grades their N standards.
             Assert.AreEqual("Q195", form.htAllHeatNo_Steel["10A0003"]);
@@ -46,6 +46,7 @@ namespace Core.IxvoZa.Client.Report.Tests
             reportCCM_AddN form = Open(new DateTime(2010, 3, 1), new DateTime(2010, 3, 15));
             form.ToolBar_Click(null, "Query");
             // No heats: the heat lists are empty, their "()" conditions fail unseen, the old heats are not counted.
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = new DateTime(2010, 3, 17);
             Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = new DateTime(2010, 3, 20);
             Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
 
@@ -78,7 +79,7 @@ namespace Core.IxvoZa.Client.Report.Tests
                 // The workshop's 当期/月累 come first (the layout puts them left of the crews).
                 CollectionAssert.AreEqual(new[] { "序号", "项目" }.Concat(Enumerable.Repeat(new[] { "当期", "月累" }, 5).SelectMany(p => p)).ToList(), header);
                 Assert.AreEqual(4, sheet.LastRowNum);
-                CollectionAssert.AreEqual(new[] { "1", "1#机", "2", "0", "1", "0", "1", "0", "0", "0", "0", "0" },
+                CollectionAssert.AreEqual(new[] { "1", "1#机", "2", "3", "1", "2", "1", "1", "0", "0", "0", "0" },
                     sheet.GetRow(2).Cells.Select(c => c.StringCellValue).ToList());
             }
         }

@@ -59,6 +59,16 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
+        public void Query_OfARangeOverTwoMonths_CountsTheUnitsOfBoth()
+        {
+            reportDaily form = Open(new DateTime(2008, 4, 30), new DateTime(2008, 5, 11));
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            // 08043001 of 30 April and the heats of May: the converters, the LF and RH of 1#, the casters.
+            Assert.AreEqual("4,4,2,2,3,3,3,3,3,3,2,2",
+                string.Join(",", new[] { "10", "13", "19", "31", "37", "40" }.SelectMany(id => Row(form, id).Skip(8))));
+        }
+
+        [TestMethod]
         public void Opening_QueriesYesterday()
         {
             string heats = "('08D00001', '08D00002', '08D00003')";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -199,7 +200,7 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
-        public void Save_RefusesAWrongTeamCrewOrResidueThicknessAndSavesNothing()
+        public void Save_RefusesAWrongTeamCrewResidueThicknessOrMouldNumber_OrAFailedLookup_AndKeepsTheEdits()
         {
             reportOneOrTwoCCMData form = Open(new DateTime(2007, 6, 2), new DateTime(2007, 6, 2));
             Tuple<string, string, string>[] cases =
@@ -207,6 +208,8 @@ namespace Core.IxvoZa.Client.Report.Tests
                 Tuple.Create("BZ", "夜", "请输入正确的班组！"),
                 Tuple.Create("BB", "戊", "请输入正确的班别！"),
                 Tuple.Create("RESIDUETHICKNESS", "厚", "中包渣厚字段请输入数字。"),
+                Tuple.Create("MOULDNO", "七", "保存失败！\r\n"),     // stored as the number + 1: it throws
+                Tuple.Create("MEMO", "新备注", "保存失败！\r\n"),    // the server can't be reached
             };
             foreach (var c in cases)
             {
@@ -214,9 +217,13 @@ namespace Core.IxvoZa.Client.Report.Tests
                 form.ToolBar_Click(null, "Update");
                 row.Cells["MEMO"].Value = "新备注";
                 row.Cells[c.Item1].Value = c.Item2;
-                CollectionAssert.AreEqual(new[] { c.Item3 }, Answering(() => form.ToolBar_Click(null, "Save")));
+                List<string> messages = c.Item1 == "MEMO" ? ServerDown(() => form.ToolBar_Click(null, "Save")) : Answering(() => form.ToolBar_Click(null, "Save"));
+                Assert.AreEqual(1, messages.Count, c.Item3);
+                StringAssert.StartsWith(messages[0], c.Item3);
                 Assert.AreEqual("原备注", Stored("0706002", "memo"));
-                Assert.AreEqual("原备注", Grid(form).Rows.Single().Cells["MEMO"].Text);
+                // Not re-queried: the edits stay in the row for the user to correct.
+                Assert.AreEqual("新备注", Grid(form).Rows.Single().Cells["MEMO"].Text);
+                Assert.AreEqual(c.Item2, Grid(form).Rows.Single().Cells[c.Item1].Text);
             }
             form.Close();
         }

@@ -23,12 +23,22 @@ namespace Core.IxvoZa.Client.Report.Tests
         }
 
         [TestMethod]
-        public void Query_CountsCracksAndRatesPerStrand_WithZhCnDates()
+        public void Query_CountsCracksAndRatesPerStrand_InAnyRegionalDateFormat()
         {
-            // The where clause carries the dates as zh-CN renders them ("2004/5/1 0:00:00").
             Assert.AreEqual("zh-CN", CultureInfo.CurrentCulture.Name);
+            foreach (string culture in new[] { "zh-CN", "en-US" })
+            {
+                CultureInfo before = CultureInfo.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+                try { QueryCountsCracksAndRatesPerStrand(); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = before; }
+            }
+        }
+
+        static void QueryCountsCracksAndRatesPerStrand()
+        {
             reportSpotCheckCensus form = Open(new DateTime(2004, 5, 1), new DateTime(2004, 5, 31));
-            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count, CultureInfo.CurrentCulture.Name);
 
             UltraGrid grid = Get<UltraGrid>(form, "ultraGrid1");
             Assert.AreEqual(6, grid.Rows.Count);
@@ -41,6 +51,17 @@ namespace Core.IxvoZa.Client.Report.Tests
             CollectionAssert.AreEqual(new[] { "", "" }, Cells(grid, "三流", "TJ_NO", "ZHGL"));
             CollectionAssert.AreEqual(new[] { "44", "5", "2", "1", "1", "1", "1" }, Cells(grid, "合计", counts));
             CollectionAssert.AreEqual(new[] { "88.64%", "4.55%", "2.27%", "2.27%", "2.27%", "2.27%" }, Cells(grid, "合计", rates));
+        }
+
+        [TestMethod]
+        public void Query_OfARangeWithoutUploads_ClearsTheLastResult()
+        {
+            reportSpotCheckCensus form = Open(new DateTime(2004, 5, 1), new DateTime(2004, 5, 31));
+            form.ToolBar_Click(null, "Query");
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor1").DateTime = new DateTime(2004, 6, 1);
+            Get<UltraDateTimeEditor>(form, "ultraDateTimeEditor2").DateTime = new DateTime(2004, 6, 30);
+            Assert.AreEqual(0, Answering(() => form.ToolBar_Click(null, "Query")).Count);
+            Assert.AreEqual(0, Get<UltraGrid>(form, "ultraGrid1").Rows.Count);
         }
 
         [TestMethod]

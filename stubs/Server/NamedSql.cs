@@ -185,17 +185,19 @@ namespace Core.IxvoZa.Server
                         group by HEATNO) b on b.HEATNO = r.HEATNO
                   where r.XH = 1",
             // reportCCM_AddN: the caster heats of table {0} where {1} and of its J# history {2} where
-            // {3}, with the crew (SHIFTCODE's second character) and the N of the heat's last caster (CC)
-            // assay (F_N) and of its last assay before the caster (N).
+            // {3} (the query's range) whose plan (t) was made in the months {5}, with the crew
+            // (SHIFTCODE's second character), BECURR '1' for those of the period {4}, and the N of the
+            // heat's last caster (CC) assay (F_N) and of its last assay before the caster (N).
             ["reportCCM_AddN.Select"] =
-                @"select t.HEATNO, t.STATIONCODE, substr(t.SHIFTCODE, 2, 1) SHIFTCODE, a.F_N, a.N
-                  from (select * from {0} where {1} union select * from J#{2} where {3}) t
+                @"select o.HEATNO, o.STATIONCODE, substr(o.SHIFTCODE, 2, 1) SHIFTCODE, case when {4} then '1' else '0' end BECURR, a.F_N, a.N
+                  from (select * from {0} where {1} union select * from J#{2} where {3}) o
                   left join (select HEATNO, max(case when CC = 1 then N end) F_N, max(case when CC = 0 then N end) N
                              from (select HEATNO, N, CC, row_number() over (partition by HEATNO, CC order by ASSAYDATE desc) XH
                                    from (select x.*, case when upper(substr(x.ASSAYTYPECODE, 1, 2)) = 'CC' then 1 else 0 end CC
                                          from (select * from STL_CHEMELEMENT union select * from J#STL_CHEMELEMENT) x) y) z
-                             where XH = 1 group by HEATNO) a on a.HEATNO = t.HEATNO
-                  order by t.HEATNO",
+                             where XH = 1 group by HEATNO) a on a.HEATNO = o.HEATNO
+                  where exists (select 1 from STL_HEAT_PLAN t where t.HEATNO = o.HEATNO and {5})
+                  order by o.HEATNO",
             // reportCCM_AddN: the N assays of the heats, {0} and {1} the heat condition on the table
             // and its J# history; the last assay of a heat comes last.
             ["reportStl_Chemelement.Select"] =

@@ -8,8 +8,7 @@
 -- 09051001  01        1    05-10 08:00       110/0/20/5/1.2      36    118    05-10 (J#) (0.4)
 -- 09051002  02        4    05-10 20:00       100/0/25/0/1.0      45    112
 -- 09051003  02        3    05-10 14:00       100/0/20/5/-        40    110
--- Not counted: 09051101 (after the range) and 09043001 (April, though its RH record is in the
--- RH window).
+-- Not counted: 09051101 (after the range) and 09043001 (April, with an RH record on 04-30).
 insert into stl_bof_optinfo (heatno, stationcode, shiftcode, optdate, ironpotwgt, returnironwgt, wsteelwgt, pigironwgt, alloywgt, opttime, steelwgt) values
   ('09050101', '01', '11', '2009-05-01 08:00', 100, 2, 20, 5, 1.5, 40, 110),
   ('09050501', '02', '13', '2009-05-05 09:00', 105, 3, 20, 0, 2.0, 42, 115),

@@ -12,11 +12,11 @@ insert into stl_ccm_optinfo (heatno, stationcode, shiftcode, optdate, plansteel,
 insert into stl_ccm_tempt values
   ('0705001', '2007-05-10 08:40:00', 1538, 1.1, 1.0),
   ('0705001', '2007-05-10 08:20:00', 1545, 1.2, 1.1);
--- 1-2 June: heats that the save tests edit.
+-- 1-2 June: heats that the save tests edit, each the first of its cast.
 insert into stl_ccm_optinfo (heatno, stationcode, shiftcode, optdate, plansteel, mouldno, cast_id, balestarttime,
     baleendtime, pfbalewgt, baleleavewgt, optpersonnel, memo) values
   ('0706001', '01', '11', '2007-06-01 08:30', 'Q235B', 21, '1', '2007-06-01 08:10:00', '2007-06-01 08:55:00', 150, 3, '张三', null),
-  ('0706002', '01', '12', '2007-06-02 08:30', 'Q235B', 22, '2', '2007-06-02 08:10:00', '2007-06-02 08:55:00', 150, 3, '张三', '原备注');
+  ('0706002', '01', '12', '2007-06-02 08:30', 'Q235B', 22, '1', '2007-06-02 08:10:00', '2007-06-02 08:55:00', 150, 3, '张三', '原备注');
 -- 3 June: a heat with tundish residue weights, which the form neither shows nor sends.
 insert into stl_ccm_optinfo (heatno, stationcode, shiftcode, optdate, plansteel, mouldno, cast_id, balestarttime,
     baleendtime, pfbalewgt, baleleavewgt, optpersonnel, tundish1_residuewgt, tundish2_residuewgt) values
