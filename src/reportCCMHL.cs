@@ -189,8 +189,9 @@ ORDER BY T1.STATIONCODE,T1.SHIFTCODE";
                 // the grand total keeps the default colour.
                 foreach (UltraGridRow row in ultraGrid1.Rows)
                 {
-                    if (Convert.ToString(row.Cells["shiftcode"].Value) == "小计") row.Appearance.BackColor = Color.Red;
-                    if (Convert.ToString(row.Cells["shiftcode"].Value) == "比例%") row.Appearance.BackColor = Color.Khaki;
+                    string strShift = Convert.ToString(row.Cells["shiftcode"].Value);
+                    if (strShift == "小计") row.Appearance.BackColor = Color.Red;
+                    if (strShift == "比例%") row.Appearance.BackColor = Color.Khaki;
                 }
             }
             catch (Exception ex)
