@@ -9,7 +9,7 @@ namespace Core.IxvoZa.Client.Report
         /// Runs once before any test in this assembly.
         /// </summary>
         [AssemblyInitialize]
-        public static void IntializeAssembly(TestContext ctx)
+        public static void InitializeAssembly(TestContext ctx)
         {
             // Deploy must run before data generation, since generated rows need the deployed
             // schema to exist.
