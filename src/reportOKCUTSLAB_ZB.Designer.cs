@@ -110,7 +110,7 @@ namespace Core.IxvoZa.Client.Report
                 DataTable resultTable = new DataTable();
 
                 _clientParam.ServerName = "Core.IxvoZa.Server.Common.ComDBQuery";		// BLL  
-                _clientParam.MethodName = "doQuery";						// 메소드
+                _clientParam.MethodName = "doQuery";
                 _clientParam.ServerParams = new object[] { arrConditionName, arrConditionValue };
                 _clientParam.SourceDataTable = resultTable;
 

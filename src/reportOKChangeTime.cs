@@ -54,11 +54,11 @@ namespace Core.IxvoZa.Client.Report
                  
                 // The inner Format builds the to_date template, still holding {0}/{1}, and the
                 // outer Format fills in the two date strings.
-                string 英文 = string.Format(string.Format(" and a.optdate >= trunc({0})  and a.optdate < trunc({1})", "to_date('{0}','yyyy-mm-dd')", "to_date('{1}','yyyy-mm-dd')"), startTime, endTime);
+                string sqlCondition = string.Format(string.Format(" and a.optdate >= trunc({0})  and a.optdate < trunc({1})", "to_date('{0}','yyyy-mm-dd')", "to_date('{1}','yyyy-mm-dd')"), startTime, endTime);
                  
-                英文 +=  " and waitmouldtime > 15 ";//等模时间超过15分钟
+                sqlCondition +=  " and waitmouldtime > 15 ";//等模时间超过15分钟
   
-                Core.Mes.Client.Common.ClientParamWithSqlConditionAndOpenBase p = new Core.Mes.Client.Common.ClientParamWithSqlConditionAndOpenBase(英文, ob);
+                Core.Mes.Client.Common.ClientParamWithSqlConditionAndOpenBase p = new Core.Mes.Client.Common.ClientParamWithSqlConditionAndOpenBase(sqlCondition, ob);
                 CommonAtomStlCcmMgt mgt = new CommonAtomStlCcmMgt();
                 DataSet ds = mgt.returnDsOfCcmInfo(p);
      
