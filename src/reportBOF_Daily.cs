@@ -232,11 +232,11 @@ namespace Core.IxvoZa.Client.Report
                 if (!checkConditon()) return;
                 #endregion
 
-                // strNow is the end editor minus one day and strBegin is the end editor itself.
+                // strDayBegin is the end editor minus one day and strDayEnd is the end editor itself.
                 // All three query helpers take them as their first two arguments, as the day
                 // window that goes with the range strings.
-                string strNow = ultraDateTimeEditor2.DateTime.AddDays(-1).ToString("yyyy-MM-dd HH:mm");
-                string strBegin = ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd HH:mm");
+                string strDayBegin = ultraDateTimeEditor2.DateTime.AddDays(-1).ToString("yyyy-MM-dd HH:mm");
+                string strDayEnd = ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd HH:mm");
                 string strFrom = ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd");
                 string strTo = ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd");
 
@@ -261,16 +261,16 @@ namespace Core.IxvoZa.Client.Report
                 // The order below matters. proc_Collect fills htAllHeatNo, htAllHeatNo_BeCurr and
                 // htAllHeatNo_Shift from this result. setDistributeForBof, setDistributeForRhs and
                 // proc_Calc all read those tables afterwards.
-                DataTable dtSource = proc_GetHeatNo_All(strNow, strBegin, strFrom, strTo
+                DataTable dtSource = proc_GetHeatNo_All(strDayBegin, strDayEnd, strFrom, strTo
                     , strFrom, strTo);//生产炉次
                 proc_Collect(ref dtSource);
                 setDistributeForCcm(dtSource);
 
                 // The table-name argument is passed in but not forwarded to the server query.
-                dtSource = proc_GetBOFInfo_CEF("STL_BOF_OPTINFO", strNow, strBegin, strFrom, strTo);
+                dtSource = proc_GetBOFInfo_CEF("STL_BOF_OPTINFO", strDayBegin, strDayEnd, strFrom, strTo);
                 setDistributeForBof(dtSource);
 
-                dtSource = proc_GetRHSInfo_CEF("STL_RHS_OPTINFO", strNow, strBegin, strWeekBegin, strWeekEnd);
+                dtSource = proc_GetRHSInfo_CEF("STL_RHS_OPTINFO", strDayBegin, strDayEnd, strWeekBegin, strWeekEnd);
                 setDistributeForRhs(dtSource);
                 #endregion
 
