@@ -656,12 +656,12 @@ namespace Core.IxvoZa.Client.Report {
 				// value. Both bounds keep hours and minutes, while OPTDATE is reduced to its date
 				// text before the comparison.
 				string strD			= ultraDateTimeEditor2.DateTime.AddDays(-1).ToString("yyyy-MM-dd HH:mm");
-				string strDBegin	= ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd HH:mm");
-				string strCondi		= "to_char(OPTDATE, 'yyyy-MM-dd') between'" + strD + "' and '" + strDBegin + "'";
+				string strDEnd		= ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd HH:mm");
+				string strCondi		= "to_char(OPTDATE, 'yyyy-MM-dd') between'" + strD + "' and '" + strDEnd + "'";
 
 				// This condition is the full selected range, whole days from the start date to the
 				// end date inclusive, for example "2000-01-01" to "2000-01-31".
-				string strMothCondi	= "to_char(OPTDATE, 'yyyy-MM-dd') between '" + ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd") + "' and '" + 
+				string strMonthCondi	= "to_char(OPTDATE, 'yyyy-MM-dd') between '" + ultraDateTimeEditor1.DateTime.ToString("yyyy-MM-dd") + "' and '" + 
 					ultraDateTimeEditor2.DateTime.ToString("yyyy-MM-dd") + "'";
 
 				// The three hashtables must be emptied before the first unit is collected.
@@ -670,7 +670,7 @@ namespace Core.IxvoZa.Client.Report {
 				proc_Reset();
 
 				//BOF
-				DataTable dtAll				= proc_GetHeatNo("STL_BOF_OPTINFO", strCondi, strMothCondi);
+				DataTable dtAll				= proc_GetHeatNo("STL_BOF_OPTINFO", strCondi, strMonthCondi);
 				// proc_GetHeatNo returns null when there are no rows or on error. proc_Collect
 				// returns at once on null, and the unit/shift tables are then filled from a null
 				// source.
@@ -688,7 +688,7 @@ namespace Core.IxvoZa.Client.Report {
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "02", "4", ref _BOF02_4);
 
 				//CAS
-				dtAll						= proc_GetHeatNo("STL_CAS_OPTINFO", strCondi, strMothCondi);
+				dtAll						= proc_GetHeatNo("STL_CAS_OPTINFO", strCondi, strMonthCondi);
 				proc_Collect(ref dtAll);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "1", ref _CAS01_1);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "2", ref _CAS01_2);
@@ -700,7 +700,7 @@ namespace Core.IxvoZa.Client.Report {
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "02", "4", ref _CAS02_4);
 
 				//LF
-				dtAll						= proc_GetHeatNo("STL_LFS_OPTINFO", strCondi, strMothCondi);
+				dtAll						= proc_GetHeatNo("STL_LFS_OPTINFO", strCondi, strMonthCondi);
 				proc_Collect(ref dtAll);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "1", ref _LFS01_1);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "2", ref _LFS01_2);
@@ -712,7 +712,7 @@ namespace Core.IxvoZa.Client.Report {
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "02", "4", ref _LFS02_4);
 
 				//RH
-				dtAll						= proc_GetHeatNo("STL_RHS_OPTINFO", strCondi, strMothCondi);
+				dtAll						= proc_GetHeatNo("STL_RHS_OPTINFO", strCondi, strMonthCondi);
 				proc_Collect(ref dtAll);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "1", ref _RHS01_1);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "2", ref _RHS01_2);
@@ -720,7 +720,7 @@ namespace Core.IxvoZa.Client.Report {
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "4", ref _RHS01_4);
 
 				//VD
-				dtAll						= proc_GetHeatNo("STL_VDS_OPTINFO", strCondi, strMothCondi);
+				dtAll						= proc_GetHeatNo("STL_VDS_OPTINFO", strCondi, strMonthCondi);
 				proc_Collect(ref dtAll);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "1", ref _VDS01_1);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "2", ref _VDS01_2);
@@ -728,7 +728,7 @@ namespace Core.IxvoZa.Client.Report {
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "4", ref _VDS01_4);
 
 				//CCM
-				dtAll						= proc_GetHeatNo("STL_CCM_OPTINFO", strCondi, strMothCondi);
+				dtAll						= proc_GetHeatNo("STL_CCM_OPTINFO", strCondi, strMonthCondi);
 				proc_Collect(ref dtAll);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "1", ref _CCM01_1);
 				reportAcceptabilityofElement.proc_Distribute(ref dtAll, "01", "2", ref _CCM01_2);
