@@ -881,7 +881,7 @@ namespace Core.IxvoZa.Client.Report
             int[] BOF3_4 = new int[2];
 
 
-            string _GridName = "";
+            string strMsg = "";
             CoreClientParam cp;
             DataTable table;
             try
@@ -922,13 +922,13 @@ namespace Core.IxvoZa.Client.Report
                 table = new DataTable();
                 cp.SourceDataTable = table;
                 ExecuteQueryToDataTable(cp, CoreInvokeType.NormalInvoke);
-                _GridName = cp.ReturnInfo;
+                strMsg = cp.ReturnInfo;
                 DataSet dsResult = new DataSet();
                 dsResult.Tables.Add(table);
 
-                if (_GridName != "" || dsResult == null || dsResult.Tables.Count <= 0)
+                if (strMsg != "" || dsResult == null || dsResult.Tables.Count <= 0)
                 {
-                    MessageBox.Show("数据查询失败！\r\n" + _GridName, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("数据查询失败！\r\n" + strMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
                 this.dataTable1.Rows.Clear();
@@ -1110,9 +1110,7 @@ namespace Core.IxvoZa.Client.Report
                         strValue = Convert.ToString(dRow[strElementName]);
                         strStMin = Convert.ToString(dRows[j]["STDMIN"]);
                         strStMax = Convert.ToString(dRows[j]["STDMAX"]);
-                        DataRow drMyRow = dRows[j];
-                        string mystr = SetStandardElemData(drMyRow);
-                        strSign = Convert.ToString(mystr);
+                        strSign = SetStandardElemData(dRows[j]);
 
                         if (proc_ElementValid(strStMin, strSign, strStMax, strValue) == -1)
                         {
@@ -1479,7 +1477,7 @@ namespace Core.IxvoZa.Client.Report
             }
         }
 
-        private DataTable proc_GetHeatNo(string strTableName, string strD, string strMonth, string strM)
+        private DataTable proc_GetHeatNo(string strTableName, string strIn, string strD, string strM)
         {
             try
             {
@@ -1490,10 +1488,10 @@ namespace Core.IxvoZa.Client.Report
 
                 arrMehtodNames.Add("reportCCM_AddN.Select");
                 arrWhere.Add(strTableName);
-                arrWhere.Add(strMonth);
-                arrWhere.Add(strTableName);
-                arrWhere.Add(strMonth);
                 arrWhere.Add(strD);
+                arrWhere.Add(strTableName);
+                arrWhere.Add(strD);
+                arrWhere.Add(strIn);
                 arrWhere.Add(strM);
 
                 CoreClientParam cp = new CoreClientParam();
