@@ -366,11 +366,11 @@ namespace Core.IxvoZa.Client.Report
                 {
                     return;
                 }
-                ArrayList os = new ArrayList(htbl.Keys);
+                ArrayList keys = new ArrayList(htbl.Keys);
                 string strColumnName = "";
-                for (int i = 0; i < os.Count; i++)
+                for (int i = 0; i < keys.Count; i++)
                 {
-                    strColumnName = Convert.ToString(os[i]);
+                    strColumnName = Convert.ToString(keys[i]);
                     
                     try
                     {
@@ -486,8 +486,7 @@ namespace Core.IxvoZa.Client.Report
                                     val = Math.Round(decimal.Parse(val), eleApproximately[elename], MidpointRounding.AwayFromZero).ToString();
                                     // The sign is always rebuilt from whether the limits are
                                     // present, and the stored STDSIGN is ignored.
-                                    string strTempStdSign = SetStandardElemData(stdmin, stdmax);
-                                    stdsign = Convert.ToString(strTempStdSign);
+                                    stdsign = SetStandardElemData(stdmin, stdmax);
                                     // A result of -1 from the validity check means the value is
                                     // out of limits. Other results leave the cell as it is.
                                     if (reportAcceptabilityofElement.proc_ElementValid(stdmin, stdsign, stdmax, val).ToString().Equals("-1"))
@@ -502,8 +501,8 @@ namespace Core.IxvoZa.Client.Report
                                             {
                                                 // The running count is read back as Int16, so it is
                                                 // limited to 32767 failures per element.
-                                                int x = Convert.ToInt16(hst[elename]);
-                                                hst[elename] = x + 1;
+                                                int count = Convert.ToInt16(hst[elename]);
+                                                hst[elename] = count + 1;
                                             }
                                             catch
                                             {

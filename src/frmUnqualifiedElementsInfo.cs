@@ -344,8 +344,7 @@ namespace Core.IxvoZa.Client.Report {
                                     // The comparison sign stored in the standard row is replaced
                                     // by one derived from which limits are present, so STDSIGN
                                     // itself never affects the check.
-                                    string SIGN = SetStandardElemData(strStdMin, strStdMax);
-                                    strStdSign_T = Convert.ToString(SIGN);
+                                    strStdSign_T = SetStandardElemData(strStdMin, strStdMax);
                                     // A result of -1 from proc_ElementValid marks the value as out
                                     // of range; any other result leaves the cell unstyled and
                                     // uncounted.
@@ -358,8 +357,8 @@ namespace Core.IxvoZa.Client.Report {
                                                 // Counts are stored boxed as int; the conversion
                                                 // goes through Int16, so a count above 32767 would
                                                 // throw and stop incrementing for that element.
-                                                int max = Convert.ToInt16(htblStat[strElementName]);
-                                                htblStat[strElementName] = max + 1;
+                                                int count = Convert.ToInt16(htblStat[strElementName]);
+                                                htblStat[strElementName] = count + 1;
                                             }
                                             catch { }
                                         }
