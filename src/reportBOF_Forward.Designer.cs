@@ -203,9 +203,9 @@ namespace Core.IxvoZa.Client.Report
                 (strPlanGang.Length > 0 ? string.Format(" and upper(nvl(plansteel, 'null')) = {0} ", strPlanGang) : "");
             strWhere1 += (strBC.Length > 0 ? string.Format(" and substr(shiftcode, 1, 1) = '{0}'", strBC) : "");
             strWhere1 += (strBB.Length > 0 ? string.Format("  and substr(shiftcode, 2, 1) =  '{0}'", strBB) : "");
-            foreach (var tempp in new[] {strWhere1, strWhere2, strWhere3, strWhere4})
+            foreach (var strWhere in new[] {strWhere1, strWhere2, strWhere3, strWhere4})
             {
-                sqlList.Add(string.Format(tempp, strOptDateStart, strOptDateEnd));
+                sqlList.Add(string.Format(strWhere, strOptDateStart, strOptDateEnd));
             }
          return sqlList;
         }
