@@ -1512,8 +1512,7 @@ namespace Core.IxvoZa.Client.Report
                 DataSet ds = client.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", arrList, ref strError);
                 // Returns null when strError is set or the result has no tables, so every cell for
                 // that unit shows zero.
-                if (strError == "" && ds != null && ds.Tables.Count > 0) 
-                    if (strError == "" && ds != null && ds.Tables.Count > 0) return ds.Tables[0];
+                if (strError == "" && ds != null && ds.Tables.Count > 0) return ds.Tables[0];
             }
             catch (Exception e) { Debug.WriteLine(e.Message); }
             return null;
@@ -1617,8 +1616,7 @@ namespace Core.IxvoZa.Client.Report
                 Core.Mes.Client.Common.CommonClientToServer client = new Core.Mes.Client.Common.CommonClientToServer();
                 client.ob = ob;
                 DataSet ds = client.ExecuteQueryFunctions("Core.IxvoZa.Server.Common.ComDBQuery", "doSimpleQuery", arrList, ref strError);
-                if (strError == "" && ds != null && ds.Tables.Count > 0) 
-                    if (strError == "" && ds != null && ds.Tables.Count > 0) return ds.Tables[0];
+                if (strError == "" && ds != null && ds.Tables.Count > 0) return ds.Tables[0];
             }
             catch (Exception e) { Debug.WriteLine(e.Message); }
             return null;
